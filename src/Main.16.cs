@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+
+        #region 拿数据
+        #endregion 
+    }
+}

@@ -1,0 +1,7 @@
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+      
+    }
+}

@@ -1,0 +1,8 @@
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+
+
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using WindowsFormsApplication1;
+using WindowsFormsApplication1.okhelp;
+using WindowsFormsApplication1.Class;
+
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+    }
+}

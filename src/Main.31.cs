@@ -1,0 +1,9 @@
+using System.IO.Ports;
+
+namespace WindowsFormsApplication1
+{ 
+    public partial class Main : System.Windows.Forms.Form
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using System.Net.Sockets;
+using System.IO.Ports;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+        
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using WindowsFormsApplication1;
+using WindowsFormsApplication1.okhelp;
+
+
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+      
+    }
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using WindowsFormsApplication1;
+
+
+namespace WindowsFormsApplication1
+{
+    public partial class Main : System.Windows.Forms.Form
+    {
+    }
+}
