@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using CSharpWin;
 using System.Net.Sockets;
-using OfflineRadar;
 
 namespace WindowsFormsApplication1
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using WindowsFormsApplication1.Class;
 
 namespace WindowsFormsApplication1
 {

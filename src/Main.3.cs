@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using WindowsFormsApplication1;
 using WindowsFormsApplication1.okhelp;
-using WindowsFormsApplication1.Class;
 
 namespace WindowsFormsApplication1
 {

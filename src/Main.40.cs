@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.IO.Ports;
 using System.Reflection;
+using WindowsFormsApplication1.okhelp;
 
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
@@ -507,6 +508,13 @@ namespace WindowsFormsApplication1
             // The slider holds tenths, so Value 15 shows as 1.5.
             lab.Text = (bar.Value / 10.0f).ToString("f1");
             
+        }
+        /// <summary>
+        /// A plain slider's label shows its value followed by the unit that the label carried.
+        /// </summary>
+        void valueChange(System.Windows.Forms.Label lab, string cmd, CSharpWin.TrackBarEx bar, string unit)
+        {
+            lab.Text = bar.Value.ToString() + unit;
         }
       
 

@@ -26,14 +26,14 @@ namespace WindowsFormsApplication1
 			// One color table is created per custom slider. Tables 1 to 8 go, in order, to tb0A,
 			// tb0C, tb40, tb41, tb42, tb43, tb6E and tb5D. A new slider of this kind needs its own
 			// table added here.
-			RalreRio.TrackBarColorTable trackBarColorTable1 = new RalreRio.TrackBarColorTable ();
-			RalreRio.TrackBarColorTable trackBarColorTable2 = new RalreRio.TrackBarColorTable ();
-			RalreRio.TrackBarColorTable trackBarColorTable3 = new RalreRio.TrackBarColorTable ();
-			RalreRio.TrackBarColorTable trackBarColorTable4 = new RalreRio.TrackBarColorTable ();
-			RalreRio.TrackBarColorTable trackBarColorTable5 = new RalreRio.TrackBarColorTable ();
-			RalreRio.TrackBarColorTable trackBarColorTable6 = new RalreRio.TrackBarColorTable ();
-			RalreRio.TrackBarColorTable trackBarColorTable7 = new RalreRio.TrackBarColorTable ();
-			RalreRio.TrackBarColorTable trackBarColorTable8 = new RalreRio.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable1 = new CSharpWin.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable2 = new CSharpWin.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable3 = new CSharpWin.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable4 = new CSharpWin.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable5 = new CSharpWin.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable6 = new CSharpWin.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable7 = new CSharpWin.TrackBarColorTable ();
+			CSharpWin.TrackBarColorTable trackBarColorTable8 = new CSharpWin.TrackBarColorTable ();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit ();
 			// Every SuspendLayout and BeginInit begun here has to be matched by ResumeLayout and
 			// EndInit once all properties are set. Until then, panels skip relayout on each change

@@ -6,7 +6,6 @@ using System.Data;
 using CSharpWin;
 using System.Net.Sockets;
 using System.Runtime.Serialization.Formatters.Binary;
-using UserList;
 using System.Net.NetworkInformation;
 using System.Resources;
 

@@ -12,7 +12,7 @@ namespace WindowsFormsApplication1
         {
             this.gpanel = panel1.CreateGraphics();
             this.ctxzb = BufferedGraphicsManager.Current;
-            this.bgzb = this.ctxzb.Allocate(this.gbg, new Rectangle(new Point(0, 0), panel1.Size));
+            this.bgzb = this.ctxzb.Allocate(this.gpanel, new Rectangle(new Point(0, 0), panel1.Size));
             this.gbgzb = this.bgzb.Graphics;
             this.gbgzb.SmoothingMode = SmoothingMode.AntiAlias;
             this.gbgzb.PixelOffsetMode = PixelOffsetMode.HighSpeed;
