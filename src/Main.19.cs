@@ -10,454 +10,211 @@ namespace WindowsFormsApplication1
     {
 
 
-    // SHELLS
-        private void button10_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Mute toggle in the pattern of label23_MouseDown: mute sends 00 and greys the label,
+        /// unmute resends the slider's value and gives the label back its colour. It returns the
+        /// new flag, 1 while muted. saveMode resends the same sliders, so a mute never gets locked.
+        /// </summary>
+        private int mute(Label l, int flag, string cmd, TrackBar t)
         {
+            return mute(l, flag, cmd, t, Color.DarkRed);
         }
 
-        private void button11_Click(object sender, EventArgs e)
+        private int mute(Label l, int flag, string cmd, TrackBar t, Color oncolor)
         {
+            if (flag == 0)
+            {
+                l.ForeColor = Color.DarkGray;
+                send(cmd, "00");
+                return 1;
+            }
+            l.ForeColor = oncolor;
+            send(cmd, t.Value.ToString("X2"));
+            return 0;
         }
 
-        private void button12_Click(object sender, EventArgs e)
+        // Volume strip (ppvol): music 01, effect 02, mic 03, sur 04, out1 05, out2 06.
+        private void label1_Click(object sender, MouseEventArgs e)
         {
-        }
-
-        private void button13_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button14_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button15_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button16_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button17_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button18_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button19_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button1_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void button20_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button21_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button22_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button23_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button24_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button25_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button30_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void button3_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void button4_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void button5_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void button6_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void button7_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void button9_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cenin_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void cenout_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void cenphase_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void effin_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void effout_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void effzh(object sender, EventArgs e)
-        {
-        }
-
-        private void label10_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label120_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label12_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label14_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label151_Click(object sender, MouseEventArgs e)
-        {
+            musmute = mute(label1, musmute, "01", tb01);
         }
 
         private void label16_Click(object sender, MouseEventArgs e)
         {
-        }
-
-        private void label18_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label1_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label20_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label21_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label22_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label24_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label269_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label26_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label271_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label27_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label28_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label30_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label32_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label34_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label36_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label38_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label40_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label42_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label44_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label46_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label4_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label51_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label6_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label82_MouseDown(object sender, MouseEventArgs e)
-        {
+            effmute = mute(label16, effmute, "02", tb02);
         }
 
         private void label8_Click(object sender, MouseEventArgs e)
         {
+            micmute = mute(label8, micmute, "03", tb03);
         }
 
-        private void mainin_clik(object sender, MouseEventArgs e)
+        private void label12_Click(object sender, MouseEventArgs e)
         {
+            surmute = mute(label12, surmute, "04", tb04);
         }
 
-        private void mainout_clik(object sender, MouseEventArgs e)
+        private void label14_Click(object sender, MouseEventArgs e)
         {
+            cenmute = mute(label14, cenmute, "05", tb05);
         }
 
-        private void mainphasel_MouseDown(object sender, MouseEventArgs e)
+        private void label10_Click(object sender, MouseEventArgs e)
         {
+            swmute = mute(label10, swmute, "06", tb06);
         }
 
-        private void mainphaser_MouseDown(object sender, MouseEventArgs e)
+        // Effect page: echo 21, reverb 22 (the presets zero 21 for the reverb-only effects).
+        private void label271_Click(object sender, MouseEventArgs e)
         {
+            echomute = mute(label271, echomute, "21", tb21);
         }
 
-        private void mic3eq(object sender, MouseEventArgs e)
+        private void label269_Click(object sender, MouseEventArgs e)
         {
+            revmute = mute(label269, revmute, "22", tb22);
         }
 
-        private void mic3nea(object sender, MouseEventArgs e)
+        // Main output L (panel2) and R (panel18): music 07/08, mic 0E/0F.
+        private void label18_Click(object sender, MouseEventArgs e)
         {
+            music_l = mute(label18, music_l, "07", tb07);
         }
 
-        private void micin_clik(object sender, MouseEventArgs e)
+        private void label20_Click(object sender, MouseEventArgs e)
         {
+            mic_l = mute(label20, mic_l, "0E", tb0E);
         }
 
-        private void micloud(object sender, MouseEventArgs e)
+        private void label24_Click(object sender, MouseEventArgs e)
         {
+            music_r = mute(label24, music_r, "08", tb08);
         }
 
-        private void micout_clik(object sender, MouseEventArgs e)
+        private void label22_Click(object sender, MouseEventArgs e)
         {
+            mic_r = mute(label22, mic_r, "0F", tb0F);
         }
 
-        private void micphase_MouseDown(object sender, MouseEventArgs e)
+        // L-SUR (panel27): mic 15, music 19, echo 1A, reverb 1B.
+        private void label38_Click(object sender, MouseEventArgs e)
         {
+            slmus = mute(label38, slmus, "19", tb19);
         }
 
-        private void micscan(object sender, EventArgs e)
+        private void label36_Click(object sender, MouseEventArgs e)
         {
+            slecho = mute(label36, slecho, "1A", tb1A);
         }
 
-        private void miczh(object sender, EventArgs e)
+        private void label34_Click(object sender, MouseEventArgs e)
         {
+            slmic = mute(label34, slmic, "15", tb15);
         }
 
-        private void musin_clik(object sender, MouseEventArgs e)
+        private void label32_Click(object sender, MouseEventArgs e)
         {
+            slrev = mute(label32, slrev, "1B", tb1B);
         }
 
-        private void musloud(object sender, MouseEventArgs e)
+        // R-SUR (panel28): mic 14, music 16, echo 17, reverb 18.
+        private void label40_Click(object sender, MouseEventArgs e)
         {
+            srmus = mute(label40, srmus, "16", tb16);
         }
 
-        private void musmeq(object sender, EventArgs e)
+        private void label46_Click(object sender, MouseEventArgs e)
         {
+            srecho = mute(label46, srecho, "17", tb17);
         }
 
-        private void musout_clik(object sender, MouseEventArgs e)
+        private void label44_Click(object sender, MouseEventArgs e)
         {
+            srmic = mute(label44, srmic, "14", tb14);
         }
 
-        private void muszh(object sender, EventArgs e)
+        private void label42_Click(object sender, MouseEventArgs e)
         {
+            srrev = mute(label42, srrev, "18", tb18);
         }
 
-        private void panel17_Click(object sender, EventArgs e)
+        // OUT1(CEN) (panel29): music 1C, echo 1D, reverb 1E, mic E4.
+        private void label120_Click(object sender, MouseEventArgs e)
         {
+            cmus = mute(label120, cmus, "1C", tb1C);
         }
 
-        private void pp01_Click(object sender, EventArgs e)
+        private void label28_Click(object sender, MouseEventArgs e)
         {
+            cecho = mute(label28, cecho, "1D", tb1D);
         }
 
-        private void pp02_Click(object sender, EventArgs e)
+        private void label26_Click(object sender, MouseEventArgs e)
         {
+            cmic = mute(label26, cmic, "E4", tbE4);
         }
 
-        private void pp03_Click(object sender, EventArgs e)
+        private void label30_Click(object sender, MouseEventArgs e)
         {
+            crev = mute(label30, crev, "1E", tb1E);
         }
 
-        private void pp04_Click(object sender, EventArgs e)
+        // LIMIT VOL (panel19): music 09, mic 10. No flag of their own: the grey colour is the state.
+        private void label4_Click(object sender, EventArgs e)
         {
+            mute(label4, label4.ForeColor == Color.DarkGray ? 1 : 0, "09", tb09, Color.FromArgb(50, 50, 50));
         }
 
-        private void radioButton10_CheckedChanged(object sender, EventArgs e)
+        private void label6_Click(object sender, EventArgs e)
         {
+            mute(label6, label6.ForeColor == Color.DarkGray ? 1 : 0, "10", tb10, Color.FromArgb(50, 50, 50));
         }
 
-        private void radioButton11_CheckedChanged(object sender, EventArgs e)
+        /// <summary>
+        /// Two boxed switches on the effect page, 00 at start and in every effect preset (keys 13
+        /// and 5F). 01 shows the label in DarkRed.
+        /// </summary>
+        private void efflabel(Label l, string cmd)
         {
+            if (l.ForeColor == Color.DarkRed)
+            {
+                l.ForeColor = SystemColors.WindowText;
+                send(cmd, "00");
+            }
+            else
+            {
+                l.ForeColor = Color.DarkRed;
+                send(cmd, "01");
+            }
         }
 
-        private void radioButton12_CheckedChanged(object sender, EventArgs e)
+        private void label151_Click(object sender, MouseEventArgs e)
         {
+            efflabel(label151, "13");
         }
 
-        private void radioButton13_CheckedChanged(object sender, EventArgs e)
+        private void label51_Click(object sender, MouseEventArgs e)
         {
+            efflabel(label51, "5F");
         }
 
-        private void radioButton16_CheckedChanged(object sender, EventArgs e)
+        // The captions beside the main page's pairs: a click picks the pair's other button.
+        private void label82_MouseDown(object sender, MouseEventArgs e)
         {
+            if (radioButton11.Checked) radioButton10_CheckedChanged(radioButton10, null);
+            else radioButton11_CheckedChanged(radioButton11, null);
         }
 
-        private void radioButton17_CheckedChanged(object sender, EventArgs e)
+        private void label27_MouseDown(object sender, MouseEventArgs e)
         {
+            if (radioButton6.Checked) radioButton5_CheckedChanged(radioButton5, null);
+            else radioButton6_CheckedChanged(radioButton6, null);
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void label21_MouseDown(object sender, MouseEventArgs e)
         {
+            if (radioButton9.Checked) radioButton8_CheckedChanged(radioButton8, null);
+            else radioButton9_CheckedChanged(radioButton9, null);
         }
-
-        private void radioButton20_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton31_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton4_Check(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton5_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton6_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton7_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton8_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton9_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rbmicopt_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rinoff_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rinon_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void rinonp11_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void slphase_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void srphase_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void surin_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void surout_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void swin_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void swout_clik(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void swphase_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void swzh(object sender, EventArgs e)
-        {
-        }
-        // END SHELLS
     }
 }
