@@ -165,7 +165,6 @@ namespace WindowsFormsApplication1
             musicsel(button25);
         }
 
-
         /// <summary>
         /// The button on each EQ page makes that page's chart the current one, as ib42_MouseClick
         /// does for a band's box.
@@ -211,7 +210,6 @@ namespace WindowsFormsApplication1
             pagechart(chatp7);
         }
 
-
         // A click on the volume strip's background takes the focus off its sliders.
         private void panel17_Click(object sender, EventArgs e)
         {
@@ -238,6 +236,5 @@ namespace WindowsFormsApplication1
         {
             stepmode = 3;
         }
-
     }
 }
