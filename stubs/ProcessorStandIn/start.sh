@@ -18,10 +18,13 @@ sed -n 's/^ *private string opendata = "\(.*\)";$/\1/p' "$root/src/Main.13.cs" >
 if [ ! -f "$run/setting.ini" ]; then
     printf '[COM]\r\nPORT=/dev/ttyUSB9\r\nRATE=9600\r\nCHECK=None\r\ndata=8\r\nLAN=1\r\nwifi=0\r\nip=127.0.0.1\r\nport=%s\r\n' "$port" > "$run/setting.ini"
 fi
+rm -f "$run/processor-state.txt"
 mono "$root/stubs/ProcessorStandIn/bin/Debug/net48/ProcessorStandIn.exe" "$run/opendata.txt" "$port" 65 \
     "$run/processor-state.txt" > "$run/processor.log" 2>&1 < /dev/null &
 standin=$!
-# socat ends when the program closes the port, so it is started again each time.
+# The state file appears once the stand-in listens.
+for i in $(seq 50); do [ -f "$run/processor-state.txt" ] && break; sleep 0.2; done
+# socat is started again whenever it ends (it ends when its TCP side closes).
 (trap 'kill $pty 2>/dev/null; exit' TERM
 while kill -0 $standin 2>/dev/null; do
     socat pty,link=/dev/ttyUSB9,raw,echo=0 tcp:127.0.0.1:$port &
@@ -30,7 +33,7 @@ while kill -0 $standin 2>/dev/null; do
 done) &
 ptys=$!
 trap 'kill $ptys $standin 2>/dev/null; true' EXIT
-sleep 2
+for i in $(seq 50); do [ -e /dev/ttyUSB9 ] && break; sleep 0.2; done
 cd "$run"
 xvfb-run -a -s "-screen 0 1280x1024x24" env LD_PRELOAD="$run/ioctl_shim.so" MONO_IOMAP=all \
     mono "$root/bin/Debug/net48/WindowsFormsApplication1.exe"
