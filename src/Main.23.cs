@@ -15,6 +15,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void mcon_Click(object sender, MouseEventArgs e)
         {
+            // A hello or a transfer is waiting for its reply (a second click while it waits).
+            if (sendwait != 0) return;
             if (serport && linkup())
             {
                 readmdata();
@@ -142,8 +144,10 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void mseek_Click(object sender, MouseEventArgs e)
         {
+            if (sendwait != 0) return;
             closelink();
             setwifi = 0;
+            usbdriver.Text = "USB";
             mled.Text = cewordzzss;
             mled.Refresh();
             string[] names = SerialPort.GetPortNames();

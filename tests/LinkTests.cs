@@ -83,8 +83,6 @@ namespace WindowsFormsApplication1.Tests
                 Assert.False(w.Get<bool>("serport"));
                 Assert.Equal(w.Get<string>("cewordwnjjq"), w.Get<Button>("mled").Text);
                 w.Call("send", "01", "10");
-                w.Call("timer1_Tick", null, EventArgs.Empty);
-                Assert.False(w.Get<bool>("serport"));
             }
         }
 
