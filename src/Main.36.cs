@@ -166,48 +166,48 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// The button on each EQ page makes that page's chart the current one, as ib42_MouseClick
-        /// does for a band's box.
+        /// Each EQ page adds its IN and OUT buttons and then this button next to them (before the
+        /// chart): a click on it picks the pair's other state.
         /// </summary>
-        private void pagechart(Panel p)
+        private void inoutflip(Button bout, MouseEventHandler toin, MouseEventHandler toout)
         {
-            currentPanel = p;
-            refreshPanel(currentPanel);
+            if (bout.ForeColor == Color.DarkRed) toin(null, null);
+            else toout(null, null);
         }
 
         private void button1_Click(object sender, MouseEventArgs e)
         {
-            pagechart(chatp1);
+            inoutflip(newbutton2, micin_clik, micout_clik);
         }
 
         private void button7_Click(object sender, MouseEventArgs e)
         {
-            pagechart(chatp2);
+            inoutflip(musout, musin_clik, musout_clik);
         }
 
         private void button3_Click(object sender, MouseEventArgs e)
         {
-            pagechart(chatp3);
+            inoutflip(surout, surin_clik, surout_clik);
         }
 
         private void button4_Click(object sender, MouseEventArgs e)
         {
-            pagechart(chatp4);
+            inoutflip(effout, effin_clik, effout_clik);
         }
 
         private void button5_Click(object sender, MouseEventArgs e)
         {
-            pagechart(chatp5);
+            inoutflip(swout, swin_clik, swout_clik);
         }
 
         private void button6_Click(object sender, MouseEventArgs e)
         {
-            pagechart(chatp6);
+            inoutflip(cenout, cenin_clik, cenout_clik);
         }
 
         private void button30_Click(object sender, MouseEventArgs e)
         {
-            pagechart(chatp7);
+            inoutflip(mainout, mainin_clik, mainout_clik);
         }
 
         // A click on the volume strip's background takes the focus off its sliders.

@@ -107,6 +107,10 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(Color.DarkRed, w.Get<Button>("musin").ForeColor);
                 Assert.Equal(SystemColors.GrayText, w.Get<Button>("musout").ForeColor);
                 Byte(p, 0xE9, 0x00);
+                // the page's button beside the pair picks the other state
+                w.Call("button7_Click", null, null);
+                Assert.Equal(Color.DarkRed, w.Get<Button>("musout").ForeColor);
+                Byte(p, 0xE9, 0x01);
             });
         }
 
