@@ -74,10 +74,6 @@ namespace WindowsFormsApplication1
         {
         }
 
-        private void pmain_Paint(object sender, PaintEventArgs e)
-        {
-        }
-
         private void pp_Paint(object sender, PaintEventArgs e)
         {
         }

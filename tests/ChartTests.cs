@@ -1,0 +1,56 @@
+using System.Windows.Forms;
+using CSharpWin;
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    public class ChartTests
+    {
+        private static MouseEventArgs Mouse(MouseButtons b, int x, int y)
+        {
+            return new MouseEventArgs(b, 1, x, y, 0);
+        }
+
+        [Fact]
+        public void SliderSelectsItsPointByName()
+        {
+            using (var w = new Window())
+            {
+                Panel pmain = w.Get<Panel>("pmain");
+                Assert.NotNull(pmain.Controls["chatp1_17C_L"]);
+                Assert.NotNull(pmain.Controls["chatp1_17D_H"]);
+                Assert.Null(pmain.Controls["chatp8_100_L"]);
+                w.Call("PTB_Scroll", w.Get<TrackBarEx>("tb14A"), null);
+                Assert.Equal("chatp1_14A_4", w.Get<Panel>("selected_pt_pl").Name);
+                Assert.Same(w.Get<Panel>("chatp1"), w.Get<Panel>("currentPanel"));
+            }
+        }
+
+        [Fact]
+        public void DragMovesBandFrequencyAndGain()
+        {
+            using (var w = new Window())
+            {
+                Panel chart = w.Get<Panel>("chatp1");
+                TrackBarEx tb = w.Get<TrackBarEx>("tb141");
+                w.Get<TextBox>("ib140").Text = "1000";
+                w.Get<TextBox>("ib142").Text = "1.0";
+                tb.Value = 0;
+                w.Call("refreshPanel", chart);
+                Panel pt = (Panel)w.Get<Panel>("pmain").Controls["chatp1_141_1"];
+                int x = pt.Left + 8, y = pt.Top + 8;
+                w.Call("p_Click", chart, Mouse(MouseButtons.Left, x, y));
+                Assert.Same(pt, w.Get<Panel>("selected_pt_pl"));
+                // One octave up (unitLength pixels) and 6 dB up (two grid lines).
+                int ux = (int)w.Get<float>("unitLength"), m = (int)w.Get<float>("margin");
+                w.Call("p_MouseMove", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
+                w.Call("p_MouseUp", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
+                Assert.Equal("2000", w.Get<TextBox>("ib140").Text);
+                Assert.Equal(60, tb.Value);
+                Assert.Equal((6.0f).ToString("f1"), w.Get<TextBox>("ib141").Text);
+                Assert.Equal(x + ux, pt.Left + 8);
+                Assert.Equal(1, w.Get<int>("redo_save_set"));
+            }
+        }
+    }
+}
