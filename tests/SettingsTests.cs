@@ -1,0 +1,91 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using CSharpWin;
+using Xunit;
+
+namespace WindowsFormsApplication1.Tests
+{
+    public class SettingsTests
+    {
+        private static string Line(string table, string key)
+        {
+            foreach (string l in table.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (l.StartsWith(key + "=")) return l;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void ReadThenSaveGivesTheTableBack()
+        {
+            using (var w = new Window())
+            {
+                // Gain 111, frequency 110, Q 112, combo A9, plain slider 01, frequency slider 12E.
+                string t = "01=20\r\n110=80\r\n111=19\r\n112=1E\r\nA9=02\r\n12E=40\r\n";
+                w.Call("readdata", t);
+                Assert.Equal(100, w.Get<TrackBarEx>("tb111").Value);
+                Assert.Equal("10.0", w.Get<TextBox>("ib111").Text);
+                Assert.Equal("3.0", w.Get<TextBox>("ib112").Text);
+                Assert.Equal(2, w.Get<ComboBox>("comboBoxA9").SelectedIndex);
+                string s = (string)w.Call("savedata", 1, 511);
+                foreach (string l in t.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    Assert.Equal(l, Line(s, l.Split('=')[0]));
+                }
+            }
+        }
+
+        [Fact]
+        public void LinesThatDoNotParseOrPassTheBoundAreSkipped()
+        {
+            using (var w = new Window())
+            {
+                w.Call("readdata", "02=30\r\nzz=11\r\n02\r\n=\r\n02=57\r\n02=1=2\r\n111=C4\r\n200=01\r\n");
+                Assert.Equal(0x30, w.Get<TrackBarEx>("tb02").Value);
+                Assert.Equal("111=4B", Line((string)w.Call("savedata", 0x111, 0x111), "111"));
+            }
+        }
+
+        [Fact]
+        public void OpenRestoresWhatSaveWrote()
+        {
+            string f = Path.GetTempFileName();
+            try
+            {
+                using (var w = new Window())
+                {
+                    w.Call("savefile", f);
+                    string saved = File.ReadAllText(f);
+                    w.Get<TrackBarEx>("tb02").Value = 5;
+                    w.Get<TextBox>("ib112").Text = "9.0";
+                    w.Get<TrackBarEx>("tb114").Value = -100;
+                    File.AppendAllText(f, "not a line\r\n");
+                    w.Call("openfile", f);
+                    Assert.Equal(saved, w.Call("savedata", 1, 511));
+                }
+            }
+            finally
+            {
+                File.Delete(f);
+            }
+        }
+
+        [Fact]
+        public void StagePresetLoadsIntoTheEffectPage()
+        {
+            using (var w = new Window())
+            {
+                Label l = w.Get<Label>("lbstage");
+                l.Text = "STAGE";
+                l.BackColor = Color.Transparent;
+                w.Call("lbhall1_Click", l, EventArgs.Empty);
+                Assert.Equal(0x47, w.Get<TrackBarEx>("tb22").Value);
+                Assert.Equal(0x1B, w.Get<TrackBarEx>("tb28").Value);
+                Assert.Equal("F4", Line((string)w.Call("savedata", 0x1BF, 0x1BF), "1BF").Substring(4));
+            }
+        }
+    }
+}
