@@ -319,10 +319,16 @@ namespace WindowsFormsApplication1
             if (curve.Length > 1)
             {
                 g.SetClip(new RectangleF(startpointx, startpointy, right - startpointx, 14 * margin));
-                g.DrawLines(new Pen(Color.Orange, 2), curve);
+                using (Pen line = new Pen(Color.Orange, 2))
+                {
+                    g.DrawLines(line, curve);
+                }
                 g.ResetClip();
             }
 
+            StringFormat centre = new StringFormat();
+            centre.Alignment = StringAlignment.Center;
+            centre.LineAlignment = StringAlignment.Center;
             foreach (Control pt in pmain.Controls)
             {
                 if (pt.Tag != p) continue;
@@ -334,8 +340,9 @@ namespace WindowsFormsApplication1
                 else im = eqimages[(Convert.ToInt32(last) - 1) % 20 + (sel ? 20 : 0)];
                 if (im != null) g.DrawImage(im, pt.Left, pt.Top, 16, 16);
                 g.DrawEllipse(sel ? Pens.Red : Pens.White, pt.Left, pt.Top, 15, 15);
-                g.DrawString(last, font, sel ? Brushes.Red : Brushes.White, pt.Left + 1, pt.Top + 2);
+                g.DrawString(last, font, sel ? Brushes.Red : Brushes.White, new RectangleF(pt.Left, pt.Top, 16, 16), centre);
             }
+            centre.Dispose();
             font.Dispose();
             text.Dispose();
             grid.Dispose();

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using CSharpWin;
 using Xunit;
@@ -50,6 +51,59 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal((6.0f).ToString("f1"), w.Get<TextBox>("ib141").Text);
                 Assert.Equal(x + ux, pt.Left + 8);
                 Assert.Equal(1, w.Get<int>("redo_save_set"));
+            }
+        }
+
+        [Fact]
+        public void WheelStepsTheSelectedPointsGain()
+        {
+            using (var w = new Window())
+            {
+                Panel chart = w.Get<Panel>("chatp1");
+                Panel pt = (Panel)w.Get<Panel>("pmain").Controls["chatp1_144_2"];
+                w.Call("p_Click", chart, Mouse(MouseButtons.Left, pt.Left + 8, pt.Top + 8));
+                w.Call("p_MouseUp", chart, Mouse(MouseButtons.Left, pt.Left + 8, pt.Top + 8));
+                Application.DoEvents();
+                Assert.True(w.Get<TextBox>("chatp_focus").Focused);
+                typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(w.Form, new object[] { new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120) });
+                Assert.Equal(2, w.Get<TrackBarEx>("tb144").Value);
+            }
+        }
+
+        [Fact]
+        public void ResetBringsTheChartBackToItsDefaults()
+        {
+            using (var w = new Window())
+            {
+                TrackBarEx tb = w.Get<TrackBarEx>("tb141");
+                w.Call("p141_MouseDown", w.Get<Label>("p141"), Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal("L", w.Form.S141);
+                tb.Value = 100;
+                w.Call("PTB_Scroll", tb, null);
+                w.Get<TextBox>("ib140").Text = "5000";
+                w.Call("eqreset_MouseDown", w.Get<Button>("eqreset"), Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal(0, tb.Value);
+                Assert.Equal("32", w.Get<TextBox>("ib140").Text);
+                Assert.Equal("P", w.Form.S141);
+            }
+        }
+
+        [Fact]
+        public void UndoAndRedoStepThroughKeptChanges()
+        {
+            using (var w = new Window())
+            {
+                TrackBarEx tb = w.Get<TrackBarEx>("tb141");
+                tb.Value = 60;
+                w.Call("dbs", tb, System.EventArgs.Empty);
+                w.Call("undo_Click", w.Get<Button>("undo"), Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal(0, tb.Value);
+                Assert.Equal("0.0", w.Get<TextBox>("ib141").Text);
+                w.Call("redo_Click", w.Get<Button>("redo"), Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal(60, tb.Value);
+                w.Call("redo_Click", w.Get<Button>("redo"), Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal(60, tb.Value);
             }
         }
     }
