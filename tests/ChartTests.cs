@@ -1,6 +1,8 @@
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using CSharpWin;
+using ProcessorStandIn;
 using Xunit;
 
 namespace WindowsFormsApplication1.Tests
@@ -28,29 +30,51 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void DragMovesBandFrequencyAndGain()
+        public void DragMovesBandFrequencyAndGainAndSendsThem()
         {
             using (var w = new Window())
             {
-                Panel chart = w.Get<Panel>("chatp1");
-                TrackBarEx tb = w.Get<TrackBarEx>("tb141");
-                w.Get<TextBox>("ib140").Text = "1000";
-                w.Get<TextBox>("ib142").Text = "1.0";
-                tb.Value = 0;
-                w.Call("refreshPanel", chart);
-                Panel pt = (Panel)w.Get<Panel>("pmain").Controls["chatp1_141_1"];
-                int x = pt.Left + 8, y = pt.Top + 8;
-                w.Call("p_Click", chart, Mouse(MouseButtons.Left, x, y));
-                Assert.Same(pt, w.Get<Panel>("selected_pt_pl"));
-                // One octave up (unitLength pixels) and 6 dB up (two grid lines).
-                int ux = (int)w.Get<float>("unitLength"), m = (int)w.Get<float>("margin");
-                w.Call("p_MouseMove", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
-                w.Call("p_MouseUp", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
-                Assert.Equal("2000", w.Get<TextBox>("ib140").Text);
-                Assert.Equal(60, tb.Value);
-                Assert.Equal((6.0f).ToString("f1"), w.Get<TextBox>("ib141").Text);
-                Assert.Equal(x + ux, pt.Left + 8);
-                Assert.Equal(1, w.Get<int>("redo_save_set"));
+                Processor proc = new Processor(w.Get<string>("opendata"));
+                int port = proc.Start(0);
+                try
+                {
+                    w.Set("setwifi", 0);
+                    w.Get<TextBox>("boxip").Text = "127.0.0.1";
+                    w.Get<TextBox>("boxport").Text = port.ToString();
+                    w.Call("wifi_Click", null, null);
+                    w.Call("mcon_Click", null, null);
+                    Assert.True(w.Get<bool>("serport"));
+                    Panel chart = w.Get<Panel>("chatp1");
+                    TrackBarEx tb = w.Get<TrackBarEx>("tb141");
+                    w.Get<TextBox>("ib140").Text = "1000";
+                    w.Call("refreshPanel", chart);
+                    Panel pt = (Panel)w.Get<Panel>("pmain").Controls["chatp1_141_1"];
+                    int x = pt.Left + 8, y = pt.Top + 8;
+                    w.Call("p_Click", chart, Mouse(MouseButtons.Left, x, y));
+                    Assert.Same(pt, w.Get<Panel>("selected_pt_pl"));
+                    // One octave up (unitLength pixels) and 6 dB up (two grid lines).
+                    int ux = (int)w.Get<float>("unitLength"), m = (int)w.Get<float>("margin");
+                    w.Call("p_MouseMove", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
+                    w.Call("p_MouseUp", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
+                    Assert.Equal("2000", w.Get<TextBox>("ib140").Text);
+                    Assert.Equal(60, tb.Value);
+                    Assert.Equal((6.0f).ToString("f1"), w.Get<TextBox>("ib141").Text);
+                    Assert.Equal(x + ux, pt.Left + 8);
+                    Assert.Equal(1, w.Get<int>("redo_save_set"));
+                    // fredata2 row 164 is 2000 Hz; gain byte (150 - 60) / 2.
+                    for (int i = 0; i < 200 && proc.Param[0x141] != 45; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                    Assert.Equal(164, proc.Param[0x140]);
+                    Assert.Equal(45, proc.Param[0x141]);
+                    w.Call("mdiscon_Click", null, null);
+                }
+                finally
+                {
+                    proc.Stop();
+                }
             }
         }
 
@@ -104,6 +128,25 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(60, tb.Value);
                 w.Call("redo_Click", w.Get<Button>("redo"), Mouse(MouseButtons.Left, 1, 1));
                 Assert.Equal(60, tb.Value);
+            }
+        }
+
+        [Fact]
+        public void BypassGoesFlatAndASecondClickRestores()
+        {
+            using (var w = new Window())
+            {
+                // chatp2 and chatp10 keep their gains in the same field.
+                TrackBarEx a = w.Get<TrackBarEx>("tb17F"), b = w.Get<TrackBarEx>("tb131");
+                a.Value = 40;
+                Button by = w.Get<Button>("eqbypass");
+                w.Call("eqbypass_MouseDown", by, Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal(0, a.Value);
+                Assert.Equal(0, b.Value);
+                w.Call("eqbypass_MouseDown", by, Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal(40, a.Value);
+                Assert.Equal(16, b.Value);
+                Assert.Equal("", w.Get<string>("musbypass"));
             }
         }
     }
