@@ -171,11 +171,5 @@ namespace WindowsFormsApplication1
             ppinf.Top = ppinf.Top - ppvol.Top + bottom;
             ppvol.Top = bottom;
         }
-
-        // SHELLS
-        private void pmain_Paint(object sender, PaintEventArgs e)
-        {
-        }
-        // END SHELLS
     }
 }
