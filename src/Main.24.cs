@@ -50,8 +50,8 @@ namespace WindowsFormsApplication1
 
         private void timer2_Tick(object sender, System.EventArgs e)
         {
-            // No link duty: timer2 drives the EQ undo snapshot (redo_save_timer2), written with
-            // the EQ charts.
+            // timer2 keeps the EQ undo pages: a change marked to keep is stored here.
+            redo_save();
         }
 
         /// <summary>
