@@ -53,7 +53,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// The control named by prefix and hex address, or null.
         /// </summary>
-        private object ctl(string name)
+        private object fieldctl(string name)
         {
             FieldInfo fi = GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
             return fi == null ? null : fi.GetValue(this);
@@ -74,19 +74,23 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Shows value v of address a on its control: a gain slider takes 150 - 2v (the inverse of
         /// PTB_Scroll) and its box the dB, a frequency slider or box the Hz of index v, a box after
-        /// a gain the Q, any other slider v within its range, a combo box the item v.
+        /// a gain the Q, the shift 0C below zero from 11..19, a field delay 2v, any other slider v
+        /// within its range, a combo box the item v, a switch as setsw shows it.
         /// </summary>
         private void setdata(int a, int v)
         {
             string h = a.ToString("X2");
             pdata[a] = v;
-            CSharpWin.TrackBarEx t = ctl("tb" + h) as CSharpWin.TrackBarEx;
-            TextBox b = ctl("ib" + h) as TextBox;
+            if (setsw(a, v)) return;
+            CSharpWin.TrackBarEx t = fieldctl("tb" + h) as CSharpWin.TrackBarEx;
+            TextBox b = fieldctl("ib" + h) as TextBox;
             if (t != null)
             {
                 int x = v;
                 if (t.Minimum == -240) x = 150 - 2 * v;
                 else if (t.Maximum >= 15200) x = fre(v);
+                else if (a == 0x0C && v >= 0x10) x = 0x10 - v;
+                else if (a >= 0x32 && a <= 0x38) x = 2 * v;
                 t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, x));
                 if (b == null) showtb(t);
                 else if (t.Minimum == -240) valueChange(b, h, t);
@@ -99,7 +103,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                ComboBox c = ctl("comboBox" + h) as ComboBox;
+                ComboBox c = fieldctl("comboBox" + h) as ComboBox;
                 if (c != null && v < c.Items.Count && c.SelectedIndex != v) c.SelectedIndex = v;
             }
         }
@@ -112,13 +116,19 @@ namespace WindowsFormsApplication1
         {
             string h = a.ToString("X2");
             int v = pdata[a];
-            CSharpWin.TrackBarEx t = ctl("tb" + h) as CSharpWin.TrackBarEx;
-            TextBox b = ctl("ib" + h) as TextBox;
-            ComboBox c = ctl("comboBox" + h) as ComboBox;
-            if (t != null)
+            CSharpWin.TrackBarEx t = fieldctl("tb" + h) as CSharpWin.TrackBarEx;
+            TextBox b = fieldctl("ib" + h) as TextBox;
+            ComboBox c = fieldctl("comboBox" + h) as ComboBox;
+            if (a == 0x55 || swat(a) != null)
+            {
+                v = getsw(a, v);
+            }
+            else if (t != null)
             {
                 if (t.Minimum == -240) v = (150 - t.Value) / 2;
                 else if (t.Maximum >= 15200) v = HZToIntVal(t.Value);
+                else if (a == 0x0C && t.Value < 0) v = 0x10 - t.Value;
+                else if (a >= 0x32 && a <= 0x38) v = t.Value / 2;
                 else v = t.Value;
             }
             else if (b != null)
@@ -150,6 +160,14 @@ namespace WindowsFormsApplication1
             if (rrcmd == "28" || rrcmd == "29") s = Math.Round((t.Value * (5.3)), 0).ToString() + "ms";
             else if (rrcmd == "2E") s = (t.Value * 50).ToString() + "ms";
             else if (rrcmd == "E6") s = (t.Value - 97).ToString("00") + "%";
+            else if (rrcmd == "0C") s = t.Value.ToString() + "Hz";
+            else if (k >= -14 && k <= -8)
+            {
+                // The field delays: a step is 0.05 ms, and sound goes 0.343 m a ms.
+                double ms = t.Value * 0.05;
+                s = ms.ToString("0.00") + "ms/" + (ms * 0.343).ToString("0.00") + cewordmeter;
+                SetValueControlProperty(this, "ms" + rrcmd, "Text", ms.ToString("0.00") + "ms");
+            }
             else if (k >= 0 && k < 20 && k % 4 == 0)
             {
                 s = t.Value < 120 ? (t.Value - 100).ToString("0") + "dB" + "/" + (Math.Pow(10, (t.Value / 20.0)) / 200000).ToString("0.00") + "Vpp" : "  OFF";

@@ -23,13 +23,19 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                // Gain 111, frequency 110, Q 112, combo A9, plain slider 01, frequency slider 12E.
-                string t = "01=20\r\n110=80\r\n111=19\r\n112=1E\r\nA9=02\r\n12E=40\r\n";
+                // Gain 111, frequency 110, Q 112, combo A9, plain slider 01, frequency slider 12E,
+                // shift 0C, a radio group E2, a phase A2, an in/out pair E9, the mic3 bits 55.
+                string t = "01=20\r\n110=80\r\n111=19\r\n112=1E\r\nA9=02\r\n12E=40\r\n0C=13\r\n"
+                    + "E2=03\r\nA2=01\r\nE9=01\r\n55=02\r\n";
                 w.Call("readdata", t);
                 Assert.Equal(100, w.Get<TrackBarEx>("tb111").Value);
                 Assert.Equal("10.0", w.Get<TextBox>("ib111").Text);
                 Assert.Equal("3.0", w.Get<TextBox>("ib112").Text);
                 Assert.Equal(2, w.Get<ComboBox>("comboBoxA9").SelectedIndex);
+                Assert.Equal(-3, w.Get<TrackBarEx>("tb0C").Value);
+                Assert.True(w.Get<RadioButton>("radioButton58").Checked);
+                Assert.Equal(3, w.Get<int>("effzhdata"));
+                Assert.Equal("180°", w.Get<Label>("micphase").Text);
                 string s = (string)w.Call("savedata", 1, 511);
                 foreach (string l in t.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
