@@ -78,11 +78,17 @@ namespace WindowsFormsApplication1
         private void readdata(string s)
         {
             int a, v;
-            foreach (string line in s.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            string[] lines = s.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            // The combo boxes come last: their handler sends its cut slider's frequency as well,
+            // which has to be the one of this table.
+            for (int pass = 0; pass < 2; pass++)
             {
-                if (rowdata(line, out a, out v))
+                foreach (string line in lines)
                 {
-                    setdata(a, v);
+                    if (rowdata(line, out a, out v) && (fieldctl("comboBox" + a.ToString("X2")) != null) == (pass == 1))
+                    {
+                        setdata(a, v);
+                    }
                 }
             }
         }

@@ -192,8 +192,8 @@ namespace WindowsFormsApplication1
         {
             byte[] b = new byte[256];
             int n = 0;
-            send("fa", vv);
             sendwait = 1;
+            send("fa", vv);
             progressBar1.Value = 0;
             progressBar1.Visible = true;
             progressBar1.Maximum = 100;

@@ -50,7 +50,7 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w, w.Get<string>("opendata") + "\r\n01=20\r\n111=19\r\n1AF=80\r\nE2=03\r\n");
+                Processor p = Link(w, w.Get<string>("opendata") + "\r\n01=20\r\n111=19\r\n1AF=80\r\nE2=03\r\nA0=01\r\n19C=40\r\n");
                 try
                 {
                     p.Param[0] = 11;
@@ -64,6 +64,9 @@ namespace WindowsFormsApplication1.Tests
                     Assert.Equal("DSP P05", w.Get<Button>("mdsp").Text);
                     Assert.Equal("STAGE", w.Get<TextBox>("dspname").Text);
                     Assert.True(w.Get<bool>("canget") && w.Get<bool>("cansend"));
+                    // the combo's handler resent its slider's frequency, the one just read
+                    Assert.Equal(1, w.Get<ComboBox>("comboBoxA0").SelectedIndex);
+                    Assert.Equal(0x40, p.Param[0x19C]);
                 }
                 finally
                 {
