@@ -103,7 +103,8 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                ComboBox c = fieldctl("comboBox" + h) as ComboBox;
+                // The input gain's GainBox sends to 56 (src/Main.9.cs).
+                ComboBox c = (a == 0x56) ? GainBox : fieldctl("comboBox" + h) as ComboBox;
                 if (c != null && v < c.Items.Count && c.SelectedIndex != v) c.SelectedIndex = v;
             }
         }
@@ -118,7 +119,7 @@ namespace WindowsFormsApplication1
             int v = pdata[a];
             CSharpWin.TrackBarEx t = fieldctl("tb" + h) as CSharpWin.TrackBarEx;
             TextBox b = fieldctl("ib" + h) as TextBox;
-            ComboBox c = fieldctl("comboBox" + h) as ComboBox;
+            ComboBox c = (a == 0x56) ? GainBox : fieldctl("comboBox" + h) as ComboBox;
             if (a == 0x55 || swat(a) != null)
             {
                 v = getsw(a, v);
