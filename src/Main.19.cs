@@ -198,23 +198,26 @@ namespace WindowsFormsApplication1
             efflabel(label51, "5F");
         }
 
-        // The captions beside the main page's pairs: a click picks the pair's other button.
+        /// <summary>
+        /// The main page's MUSIC, MIC and EFFECT mutes are the volume strip's: they run its mute
+        /// and show the same state (grey while muted, else their own WindowFrame colour).
+        /// </summary>
         private void label82_MouseDown(object sender, MouseEventArgs e)
         {
-            if (radioButton11.Checked) radioButton10_CheckedChanged(radioButton10, null);
-            else radioButton11_CheckedChanged(radioButton11, null);
+            label1_Click(sender, e);
+            label82.ForeColor = (musmute == 1) ? Color.DarkGray : SystemColors.WindowFrame;
         }
 
         private void label27_MouseDown(object sender, MouseEventArgs e)
         {
-            if (radioButton6.Checked) radioButton5_CheckedChanged(radioButton5, null);
-            else radioButton6_CheckedChanged(radioButton6, null);
+            label8_Click(sender, e);
+            label27.ForeColor = (micmute == 1) ? Color.DarkGray : SystemColors.WindowFrame;
         }
 
         private void label21_MouseDown(object sender, MouseEventArgs e)
         {
-            if (radioButton9.Checked) radioButton8_CheckedChanged(radioButton8, null);
-            else radioButton9_CheckedChanged(radioButton9, null);
+            label16_Click(sender, e);
+            label21.ForeColor = (effmute == 1) ? Color.DarkGray : SystemColors.WindowFrame;
         }
     }
 }

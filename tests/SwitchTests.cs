@@ -127,14 +127,14 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
-        public void CaptionPicksThePairsOtherButton()
+        public void MainPageMuteIsTheVolumeStrips()
         {
             using (var w = new Window())
             {
                 w.Call("label82_MouseDown", null, null);
-                Assert.True(w.Get<RadioButton>("radioButton10").Checked);
-                w.Call("label82_MouseDown", null, null);
-                Assert.True(w.Get<RadioButton>("radioButton11").Checked);
+                Assert.Equal(1, w.Get<int>("musmute"));
+                Assert.Equal(Color.DarkGray, w.Get<Label>("label82").ForeColor);
+                Assert.Equal(Color.DarkGray, w.Get<Label>("label1").ForeColor);
             }
         }
 
