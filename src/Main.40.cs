@@ -88,7 +88,7 @@ namespace WindowsFormsApplication1
         }
 
         string lbname = ff.Replace("tb", "lb");
-        string rrcmd = ff.Replace("tb", "");
+        string rrcmd = ff.Replace("tb", "").Replace("x", "");
 
         if (rrcmd == "28")
         {
