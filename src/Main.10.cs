@@ -181,14 +181,16 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// A cut slider follows the whole Hz its box shows, whether its slider, typing or a load
-        /// put it there. Nothing is sent until Enter or leaving the box.
+        /// put it there. Nothing is sent until Enter or leaving the box. ib193 and ib194, a band's
+        /// frequency and gain, are wired here too and are left alone.
         /// </summary>
         private void ib7C_TextChanged(object sender, EventArgs e)
         {
             TextBox ptb = (TextBox)sender;
-            CSharpWin.TrackBarEx t = ctl("tb" + ptb.Name.Substring(2)) as CSharpWin.TrackBarEx;
+            string cmd = ptb.Name.Substring(2);
+            CSharpWin.TrackBarEx t = ctl("tb" + cmd) as CSharpWin.TrackBarEx;
             int hz;
-            if (t != null && int.TryParse(ptb.Text, out hz) && hz >= t.Minimum && hz <= t.Maximum)
+            if (cutPanel(cmd) != null && int.TryParse(ptb.Text, out hz) && hz >= t.Minimum && hz <= t.Maximum)
             {
                 t.Value = hz;
             }

@@ -81,7 +81,7 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// The chart that shows the cut at cmd (initChat's hp and lp); 13F and 1F1, the effect
-        /// cuts, sit on the effect page with chatp4.
+        /// cuts, sit on the effect page with chatp4. Null when cmd is no cut.
         /// </summary>
         private Panel cutPanel(string cmd)
         {
@@ -95,7 +95,7 @@ namespace WindowsFormsApplication1
                 case "1E0": case "1E1": return chatp6;
                 case "12E": case "12F": return chatp7;
             }
-            return currentPanel;
+            return null;
         }
 
         /// <summary>
