@@ -135,11 +135,12 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// The input gain's choice (0..2) is stored at 12, whose default 01 is the middle one.
+        /// The input gain's choice (0..2) is stored at 56: no control names it, its default 00 is a
+        /// choice and it sits with panel4's music-processing neighbours (54, 55, 57, 5C).
         /// </summary>
         private void GainBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            send("12", GainBox.SelectedIndex.ToString("X2"));
+            send("56", GainBox.SelectedIndex.ToString("X2"));
         }
     }
 }
