@@ -137,6 +137,7 @@ namespace WindowsFormsApplication1
             pmode = 15 - modeSelect.listBox1.SelectedIndex;
             send("F1", pmode.ToString("X2"));
             getalldata();
+            if (!sendget.IsDisposed) sendget.Close();
             mdsp.Text = "DSP P" + (16 - pmode).ToString("00");
             dspname.Text = pdspname[15 - pmode];
         }
