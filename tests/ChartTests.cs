@@ -1,5 +1,4 @@
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CSharpWin;
 using ProcessorStandIn;
@@ -34,47 +33,28 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor proc = new Processor(w.Get<string>("opendata"));
-                int port = proc.Start(0);
-                try
-                {
-                    w.Set("setwifi", 0);
-                    w.Get<TextBox>("boxip").Text = "127.0.0.1";
-                    w.Get<TextBox>("boxport").Text = port.ToString();
-                    w.Call("wifi_Click", null, null);
-                    w.Call("mcon_Click", null, null);
-                    Assert.True(w.Get<bool>("serport"));
-                    Panel chart = w.Get<Panel>("chatp1");
-                    TrackBarEx tb = w.Get<TrackBarEx>("tb141");
-                    w.Get<TextBox>("ib140").Text = "1000";
-                    w.Call("refreshPanel", chart);
-                    Panel pt = (Panel)w.Get<Panel>("pmain").Controls["chatp1_141_1"];
-                    int x = pt.Left + 8, y = pt.Top + 8;
-                    w.Call("p_Click", chart, Mouse(MouseButtons.Left, x, y));
-                    Assert.Same(pt, w.Get<Panel>("selected_pt_pl"));
-                    // One octave up (unitLength pixels) and 6 dB up (two grid lines).
-                    int ux = (int)w.Get<float>("unitLength"), m = (int)w.Get<float>("margin");
-                    w.Call("p_MouseMove", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
-                    w.Call("p_MouseUp", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
-                    Assert.Equal("2000", w.Get<TextBox>("ib140").Text);
-                    Assert.Equal(60, tb.Value);
-                    Assert.Equal((6.0f).ToString("f1"), w.Get<TextBox>("ib141").Text);
-                    Assert.Equal(x + ux, pt.Left + 8);
-                    Assert.Equal(1, w.Get<int>("redo_save_set"));
-                    // fredata2 row 164 is 2000 Hz; gain byte (150 - 60) / 2.
-                    for (int i = 0; i < 200 && proc.Param[0x141] != 45; i++)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(10);
-                    }
-                    Assert.Equal(164, proc.Param[0x140]);
-                    Assert.Equal(45, proc.Param[0x141]);
-                    w.Call("mdiscon_Click", null, null);
-                }
-                finally
-                {
-                    proc.Stop();
-                }
+                Processor proc = w.Link();
+                Panel chart = w.Get<Panel>("chatp1");
+                TrackBarEx tb = w.Get<TrackBarEx>("tb141");
+                w.Get<TextBox>("ib140").Text = "1000";
+                w.Call("refreshPanel", chart);
+                Panel pt = (Panel)w.Get<Panel>("pmain").Controls["chatp1_141_1"];
+                int x = pt.Left + 8, y = pt.Top + 8;
+                w.Call("p_Click", chart, Mouse(MouseButtons.Left, x, y));
+                Assert.Same(pt, w.Get<Panel>("selected_pt_pl"));
+                // One octave up (unitLength pixels) and 6 dB up (two grid lines).
+                int ux = (int)w.Get<float>("unitLength"), m = (int)w.Get<float>("margin");
+                w.Call("p_MouseMove", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
+                w.Call("p_MouseUp", chart, Mouse(MouseButtons.Left, x + ux, y - 2 * m));
+                Assert.Equal("2000", w.Get<TextBox>("ib140").Text);
+                Assert.Equal(60, tb.Value);
+                Assert.Equal((6.0f).ToString("f1"), w.Get<TextBox>("ib141").Text);
+                Assert.Equal(x + ux, pt.Left + 8);
+                Assert.Equal(1, w.Get<int>("redo_save_set"));
+                // fredata2 row 164 is 2000 Hz; gain byte (150 - 60) / 2.
+                w.Sees(0x141, 45);
+                Assert.Equal(164, proc.Param[0x140]);
+                w.Call("mdiscon_Click", null, null);
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using ProcessorStandIn;
 using Xunit;
@@ -13,59 +12,24 @@ namespace WindowsFormsApplication1.Tests
     /// </summary>
     public class LinkTests
     {
-        private static Processor StandIn(Window w, out int port)
-        {
-            Processor p = new Processor(w.Get<string>("opendata"));
-            port = p.Start(0);
-            return p;
-        }
-
-        private static void WiFi(Window w, int port)
-        {
-            w.Set("setwifi", 0);
-            w.Get<TextBox>("boxip").Text = "127.0.0.1";
-            w.Get<TextBox>("boxport").Text = port.ToString();
-            w.Call("wifi_Click", null, null);
-        }
-
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
         [Fact]
         public void SendReachesTheStandInOverWiFi()
         {
             using (var w = new Window())
             {
-                int port;
-                Processor p = StandIn(w, out port);
-                try
-                {
-                    WiFi(w, port);
-                    w.Call("mcon_Click", null, null);
-                    Assert.True(w.Get<bool>("serport"));
-                    Assert.Equal("127.0.0.1:" + port + w.Get<string>("cewordnjcga"), w.Get<Button>("mled").Text);
-                    // connecting again before a transfer keeps the link
-                    w.Call("mcon_Click", null, null);
-                    Assert.True(w.Get<bool>("serport"));
-                    w.Call("send", "1e0", "5a");
-                    w.Call("send", "f0", "03");
-                    WaitFor(() => p.Slots[3][0x1E0] == 0x5A);
-                    Assert.Equal(0x5A, p.Param[0x1E0]);
-                    Assert.Equal(0x5A, p.Slots[3][0x1E0]);
-                    w.Call("mdiscon_Click", null, null);
-                    Assert.False(w.Get<bool>("serport"));
-                    Assert.Equal(w.Get<string>("cewordydknj"), w.Get<Button>("mled").Text);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link();
+                Assert.Equal("127.0.0.1:" + w.Port + w.Get<string>("cewordnjcga"), w.Get<Button>("mled").Text);
+                // connecting again before a transfer keeps the link
+                w.Call("mcon_Click", null, null);
+                Assert.True(w.Get<bool>("serport"));
+                w.Call("send", "1e0", "5a");
+                w.Call("send", "f0", "03");
+                w.WaitFor(() => p.Slots[3][0x1E0] == 0x5A);
+                Assert.Equal(0x5A, p.Param[0x1E0]);
+                Assert.Equal(0x5A, p.Slots[3][0x1E0]);
+                w.Call("mdiscon_Click", null, null);
+                Assert.False(w.Get<bool>("serport"));
+                Assert.Equal(w.Get<string>("cewordydknj"), w.Get<Button>("mled").Text);
             }
         }
 
@@ -78,7 +42,7 @@ namespace WindowsFormsApplication1.Tests
                 l.Start();
                 int port = ((IPEndPoint)l.LocalEndpoint).Port;
                 l.Stop();
-                WiFi(w, port);
+                w.WiFi(port);
                 w.Call("mcon_Click", null, null);
                 Assert.False(w.Get<bool>("serport"));
                 Assert.Equal(w.Get<string>("cewordwnjjq"), w.Get<Button>("mled").Text);
@@ -91,20 +55,10 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                int port;
-                Processor p = StandIn(w, out port);
-                p.Version = 0x66;
-                try
-                {
-                    WiFi(w, port);
-                    w.Call("mcon_Click", null, null);
-                    Assert.False(w.Get<bool>("serport"));
-                    Assert.Equal(w.Get<string>("ver312"), w.Get<Button>("mled").Text);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                w.StandIn().Version = 0x66;
+                w.Call("mcon_Click", null, null);
+                Assert.False(w.Get<bool>("serport"));
+                Assert.Equal(w.Get<string>("ver312"), w.Get<Button>("mled").Text);
             }
         }
 
@@ -113,10 +67,7 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                int port;
-                Processor p = StandIn(w, out port);
-                WiFi(w, port);
-                w.Call("mcon_Click", null, null);
+                Processor p = w.Link();
                 w.Call("timer1_Tick", null, EventArgs.Empty);
                 Assert.Equal(0, w.Get<int>("srenum"));
                 p.Stop();

@@ -16,19 +16,6 @@ namespace WindowsFormsApplication1.Tests
     /// </summary>
     public class ModeTests
     {
-        private static Processor Link(Window w)
-        {
-            Processor p = new Processor(w.Get<string>("opendata"));
-            int port = p.Start(0);
-            w.Set("setwifi", 0);
-            w.Get<TextBox>("boxip").Text = "127.0.0.1";
-            w.Get<TextBox>("boxport").Text = port.ToString();
-            w.Call("wifi_Click", null, null);
-            w.Call("mcon_Click", null, null);
-            Assert.True(w.Get<bool>("serport"));
-            return p;
-        }
-
         /// <summary>
         /// The stand-in's name slot s as text, trailing blanks dropped.
         /// </summary>
@@ -62,30 +49,23 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w);
-                try
+                Processor p = w.Link();
+                // P03 is pmode 13; its name is in name slot 2.
+                p.Slots[13][0x01] = 0x20;
+                Encoding.ASCII.GetBytes("DISCO").CopyTo(p.Names, 63 + 2 * 12);
+                ModeSelect ms = w.Get<ModeSelect>("modeSelect");
+                ms.Shown += (s, e) =>
                 {
-                    // P03 is pmode 13; its name is in name slot 2.
-                    p.Slots[13][0x01] = 0x20;
-                    Encoding.ASCII.GetBytes("DISCO").CopyTo(p.Names, 63 + 2 * 12);
-                    ModeSelect ms = w.Get<ModeSelect>("modeSelect");
-                    ms.Shown += (s, e) =>
-                    {
-                        Assert.Equal(15, ms.listBox1.Items.Count);
-                        ms.listBox1.SelectedIndex = 2;
-                        ms.button1.PerformClick();
-                    };
-                    w.Call("mdsp_Click", null, null);
-                    Assert.Equal(13, p.Param[0]);
-                    Assert.Equal(13, w.Get<int>("pmode"));
-                    Assert.Equal(0x20, w.Get<TrackBarEx>("tb01").Value);
-                    Assert.Equal("DSP P03", w.Get<Button>("mdsp").Text);
-                    Assert.Equal("DISCO", w.Get<TextBox>("dspname").Text);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                    Assert.Equal(15, ms.listBox1.Items.Count);
+                    ms.listBox1.SelectedIndex = 2;
+                    ms.button1.PerformClick();
+                };
+                w.Call("mdsp_Click", null, null);
+                Assert.Equal(13, p.Param[0]);
+                Assert.Equal(13, w.Get<int>("pmode"));
+                Assert.Equal(0x20, w.Get<TrackBarEx>("tb01").Value);
+                Assert.Equal("DSP P03", w.Get<Button>("mdsp").Text);
+                Assert.Equal("DISCO", w.Get<TextBox>("dspname").Text);
             }
         }
 
@@ -94,42 +74,35 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w);
-                try
-                {
-                    SetPassword(w, "1234");
-                    Assert.Equal("PW1234000000", Name(p, 15));
-                    Verify(w, "9999");
-                    Assert.True(w.Get<TextBox>("textBox2").ReadOnly);
-                    w.Get<TrackBarEx>("tb01").Value = 0x30;
-                    w.Call("mlockas_Click", null, null);
-                    SaveModeSelect d = w.Get<SaveModeSelect>("savemodeSelect");
-                    Assert.Equal("Check PW", d.pwlb.Text);
-                    RadioButton[] rb = (RadioButton[])typeof(SaveModeSelect)
-                        .GetField("rb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
-                    rb[4].Checked = true;
-                    d.tp05.Text = "ROCK";
-                    // a wrong password locks nothing
-                    d.button1.PerformClick();
-                    Assert.Equal("Check PW", d.pwlb.Text);
-                    Assert.Equal(15, p.Param[0]);
-                    Assert.NotEqual(0x30, p.Slots[11][0x01]);
-                    Assert.Equal("", Name(p, 4));
-                    Verify(w, "1234");
-                    d.button1.PerformClick();
-                    Assert.True(d.IsDisposed);
-                    // P05 is pmode 11, its name is in name slot 4
-                    Assert.Equal(11, p.Param[0]);
-                    Assert.Equal(0x30, p.Slots[11][0x01]);
-                    Assert.Equal("ROCK", Name(p, 4));
-                    Assert.Equal("DSP P05", w.Get<Button>("mdsp").Text);
-                    w.Call("getalldata");
-                    Assert.Equal("ROCK", w.Get<TextBox>("dspname").Text);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link();
+                SetPassword(w, "1234");
+                Assert.Equal("PW1234000000", Name(p, 15));
+                Verify(w, "9999");
+                Assert.True(w.Get<TextBox>("textBox2").ReadOnly);
+                w.Get<TrackBarEx>("tb01").Value = 0x30;
+                w.Call("mlockas_Click", null, null);
+                SaveModeSelect d = w.Get<SaveModeSelect>("savemodeSelect");
+                Assert.Equal("Check PW", d.pwlb.Text);
+                RadioButton[] rb = (RadioButton[])typeof(SaveModeSelect)
+                    .GetField("rb", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
+                rb[4].Checked = true;
+                d.tp05.Text = "ROCK";
+                // a wrong password locks nothing
+                d.button1.PerformClick();
+                Assert.Equal("Check PW", d.pwlb.Text);
+                Assert.Equal(15, p.Param[0]);
+                Assert.NotEqual(0x30, p.Slots[11][0x01]);
+                Assert.Equal("", Name(p, 4));
+                Verify(w, "1234");
+                d.button1.PerformClick();
+                Assert.True(d.IsDisposed);
+                // P05 is pmode 11, its name is in name slot 4
+                Assert.Equal(11, p.Param[0]);
+                Assert.Equal(0x30, p.Slots[11][0x01]);
+                Assert.Equal("ROCK", Name(p, 4));
+                Assert.Equal("DSP P05", w.Get<Button>("mdsp").Text);
+                w.Call("getalldata");
+                Assert.Equal("ROCK", w.Get<TextBox>("dspname").Text);
             }
         }
 
@@ -138,28 +111,21 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w);
-                try
-                {
-                    w.Get<TrackBarEx>("tb01").Value = 0x30;
-                    // no mode chosen yet
-                    w.Call("mlock_Click", null, null);
-                    Assert.NotEqual(0x30, p.Slots[15][0x01]);
-                    // P13 is not one LOCK AS offers
-                    w.Set("pmode", 3);
-                    w.Get<Button>("mdsp").Text = "DSP P13";
-                    w.Call("mlock_Click", null, null);
-                    Assert.NotEqual(0x30, p.Slots[3][0x01]);
-                    w.Set("pmode", 7);
-                    w.Get<Button>("mdsp").Text = "DSP P09";
-                    w.Call("mlock_Click", null, null);
-                    Assert.Equal(0x30, p.Slots[7][0x01]);
-                    Assert.Equal(7, p.Param[0]);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link();
+                w.Get<TrackBarEx>("tb01").Value = 0x30;
+                // no mode chosen yet
+                w.Call("mlock_Click", null, null);
+                Assert.NotEqual(0x30, p.Slots[15][0x01]);
+                // P13 is not one LOCK AS offers
+                w.Set("pmode", 3);
+                w.Get<Button>("mdsp").Text = "DSP P13";
+                w.Call("mlock_Click", null, null);
+                Assert.NotEqual(0x30, p.Slots[3][0x01]);
+                w.Set("pmode", 7);
+                w.Get<Button>("mdsp").Text = "DSP P09";
+                w.Call("mlock_Click", null, null);
+                Assert.Equal(0x30, p.Slots[7][0x01]);
+                Assert.Equal(7, p.Param[0]);
             }
         }
 
@@ -168,23 +134,16 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w);
-                try
-                {
-                    // pmode 15 (P01) has name slot 0
-                    TextBox n = w.Get<TextBox>("dspname");
-                    n.Text = "JAZZ";
-                    w.Call("dspname_Leave", null, EventArgs.Empty);
-                    Assert.Equal("JAZZ", Name(p, 0));
-                    n.Text = "";
-                    w.Call("dspname_Leave", null, EventArgs.Empty);
-                    Assert.Equal("JAZZ", Name(p, 0));
-                    Assert.Equal("JAZZ", n.Text);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link();
+                // pmode 15 (P01) has name slot 0
+                TextBox n = w.Get<TextBox>("dspname");
+                n.Text = "JAZZ";
+                w.Call("dspname_Leave", null, EventArgs.Empty);
+                Assert.Equal("JAZZ", Name(p, 0));
+                n.Text = "";
+                w.Call("dspname_Leave", null, EventArgs.Empty);
+                Assert.Equal("JAZZ", Name(p, 0));
+                Assert.Equal("JAZZ", n.Text);
             }
         }
 
@@ -193,32 +152,25 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w);
-                try
-                {
-                    SetPassword(w, "4321");
-                    Verify(w, "1111");
-                    w.Get<TextBox>("textBox3").Text = "5";
-                    w.Call("button8_Click_1", null, EventArgs.Empty);
-                    w.Get<RadioButton>("radioButton19").Checked = true;
-                    w.Call("radioButton19_CheckedChanged", null, EventArgs.Empty);
-                    Assert.Equal("PW4321000000", Name(p, 15));
-                    Verify(w, "4321");
-                    w.Get<TextBox>("textBox3").Text = "5";
-                    w.Call("button8_Click_1", null, EventArgs.Empty);
-                    w.Call("radioButton19_CheckedChanged", null, EventArgs.Empty);
-                    Assert.Equal("PW4321010500", Name(p, 15));
-                    // the used count comes back from the processor
-                    p.Names[63 + 15 * 12 + 11] = (byte)'3';
-                    w.Call("button26_Click", null, EventArgs.Empty);
-                    Assert.Equal("3", w.Get<TextBox>("textBox4").Text);
-                    Assert.Equal("5", w.Get<TextBox>("textBox3").Text);
-                    Assert.True(w.Get<RadioButton>("radioButton19").Checked);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link();
+                SetPassword(w, "4321");
+                Verify(w, "1111");
+                w.Get<TextBox>("textBox3").Text = "5";
+                w.Call("button8_Click_1", null, EventArgs.Empty);
+                w.Get<RadioButton>("radioButton19").Checked = true;
+                w.Call("radioButton19_CheckedChanged", null, EventArgs.Empty);
+                Assert.Equal("PW4321000000", Name(p, 15));
+                Verify(w, "4321");
+                w.Get<TextBox>("textBox3").Text = "5";
+                w.Call("button8_Click_1", null, EventArgs.Empty);
+                w.Call("radioButton19_CheckedChanged", null, EventArgs.Empty);
+                Assert.Equal("PW4321010500", Name(p, 15));
+                // the used count comes back from the processor
+                p.Names[63 + 15 * 12 + 11] = (byte)'3';
+                w.Call("button26_Click", null, EventArgs.Empty);
+                Assert.Equal("3", w.Get<TextBox>("textBox4").Text);
+                Assert.Equal("5", w.Get<TextBox>("textBox3").Text);
+                Assert.True(w.Get<RadioButton>("radioButton19").Checked);
             }
         }
     }

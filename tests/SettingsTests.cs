@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using CSharpWin;
 using ProcessorStandIn;
@@ -20,58 +19,26 @@ namespace WindowsFormsApplication1.Tests
             return null;
         }
 
-        /// <summary>
-        /// The stand-in holding table t, linked over WiFi on 127.0.0.1.
-        /// </summary>
-        private static Processor Link(Window w, string t)
-        {
-            Processor p = new Processor(t);
-            int port = p.Start(0);
-            w.Set("setwifi", 0);
-            w.Get<TextBox>("boxip").Text = "127.0.0.1";
-            w.Get<TextBox>("boxport").Text = port.ToString();
-            w.Call("wifi_Click", null, null);
-            w.Call("mcon_Click", null, null);
-            Assert.True(w.Get<bool>("serport"));
-            return p;
-        }
-
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 300 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
         [Fact]
         public void GetShowsWhatTheProcessorHolds()
         {
             using (var w = new Window())
             {
-                Processor p = Link(w, w.Get<string>("opendata") + "\r\n01=20\r\n111=19\r\n1AF=80\r\nE2=03\r\nA0=01\r\n19C=40\r\n");
-                try
-                {
-                    p.Param[0] = 11;
-                    // mode 11 (DSP P05) has name slot 15 - 11 = 4
-                    for (int i = 0; i < 5; i++) p.Names[63 + 4 * 12 + i] = (byte)"STAGE"[i];
-                    w.Call("mget_Click", null, null);
-                    Assert.Equal(0x20, w.Get<TrackBarEx>("tb01").Value);
-                    Assert.Equal("10.0", w.Get<TextBox>("ib111").Text);
-                    Assert.Equal("810", w.Get<TextBox>("ib1AF").Text);
-                    Assert.True(w.Get<RadioButton>("radioButton58").Checked);
-                    Assert.Equal("DSP P05", w.Get<Button>("mdsp").Text);
-                    Assert.Equal("STAGE", w.Get<TextBox>("dspname").Text);
-                    Assert.True(w.Get<bool>("canget") && w.Get<bool>("cansend"));
-                    // the combo's handler resent its slider's frequency, the one just read
-                    Assert.Equal(1, w.Get<ComboBox>("comboBoxA0").SelectedIndex);
-                    Assert.Equal(0x40, p.Param[0x19C]);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link(w.Get<string>("opendata") + "\r\n01=20\r\n111=19\r\n1AF=80\r\nE2=03\r\nA0=01\r\n19C=40\r\n");
+                p.Param[0] = 11;
+                // mode 11 (DSP P05) has name slot 15 - 11 = 4
+                for (int i = 0; i < 5; i++) p.Names[63 + 4 * 12 + i] = (byte)"STAGE"[i];
+                w.Call("mget_Click", null, null);
+                Assert.Equal(0x20, w.Get<TrackBarEx>("tb01").Value);
+                Assert.Equal("10.0", w.Get<TextBox>("ib111").Text);
+                Assert.Equal("810", w.Get<TextBox>("ib1AF").Text);
+                Assert.True(w.Get<RadioButton>("radioButton58").Checked);
+                Assert.Equal("DSP P05", w.Get<Button>("mdsp").Text);
+                Assert.Equal("STAGE", w.Get<TextBox>("dspname").Text);
+                Assert.True(w.Get<bool>("canget") && w.Get<bool>("cansend"));
+                // the combo's handler resent its slider's frequency, the one just read
+                Assert.Equal(1, w.Get<ComboBox>("comboBoxA0").SelectedIndex);
+                Assert.Equal(0x40, p.Param[0x19C]);
             }
         }
 
@@ -80,24 +47,17 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w, w.Get<string>("opendata"));
-                try
-                {
-                    w.Get<TrackBarEx>("tb02").Value = 0x33;
-                    w.Get<TextBox>("ib112").Text = "3.0";
-                    w.Get<TrackBarEx>("tb114").Value = 100;
-                    w.Call("msend_Click", null, null);
-                    WaitFor(() => p.Param[0x1FF] == 0xFF && p.Param[0x114] == 0x19);
-                    Assert.Equal(0x33, p.Param[0x02]);
-                    Assert.Equal(0x1E, p.Param[0x112]);
-                    Assert.Equal(0x19, p.Param[0x114]);
-                    Assert.Contains("02=33\r\n", w.Get<string>("defaultValue"));
-                    Assert.True(w.Get<bool>("canget") && w.Get<bool>("cansend"));
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link();
+                w.Get<TrackBarEx>("tb02").Value = 0x33;
+                w.Get<TextBox>("ib112").Text = "3.0";
+                w.Get<TrackBarEx>("tb114").Value = 100;
+                w.Call("msend_Click", null, null);
+                w.WaitFor(() => p.Param[0x1FF] == 0xFF && p.Param[0x114] == 0x19);
+                Assert.Equal(0x33, p.Param[0x02]);
+                Assert.Equal(0x1E, p.Param[0x112]);
+                Assert.Equal(0x19, p.Param[0x114]);
+                Assert.Contains("02=33\r\n", w.Get<string>("defaultValue"));
+                Assert.True(w.Get<bool>("canget") && w.Get<bool>("cansend"));
             }
         }
 
@@ -146,25 +106,17 @@ namespace WindowsFormsApplication1.Tests
             {
                 using (var w = new Window())
                 {
-                    Processor p = Link(w, w.Get<string>("opendata"));
-                    try
-                    {
-                        w.Call("savefile", f);
-                        string saved = File.ReadAllText(f);
-                        w.Get<TrackBarEx>("tb02").Value = 5;
-                        w.Get<TextBox>("ib112").Text = "9.0";
-                        w.Get<TrackBarEx>("tb114").Value = -100;
-                        p.Param[0x02] = 5;
-                        File.AppendAllText(f, "not a line\r\n");
-                        w.Call("openfile", f);
-                        Assert.Equal(saved, w.Call("savedata", 1, 511));
-                        WaitFor(() => p.Param[0x02] == 0x3C);
-                        Assert.Equal(0x3C, p.Param[0x02]);
-                    }
-                    finally
-                    {
-                        p.Stop();
-                    }
+                    Processor p = w.Link();
+                    w.Call("savefile", f);
+                    string saved = File.ReadAllText(f);
+                    w.Get<TrackBarEx>("tb02").Value = 5;
+                    w.Get<TextBox>("ib112").Text = "9.0";
+                    w.Get<TrackBarEx>("tb114").Value = -100;
+                    p.Param[0x02] = 5;
+                    File.AppendAllText(f, "not a line\r\n");
+                    w.Call("openfile", f);
+                    Assert.Equal(saved, w.Call("savedata", 1, 511));
+                    w.Sees(0x02, 0x3C);
                 }
             }
             finally
@@ -178,24 +130,16 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = Link(w, w.Get<string>("opendata"));
-                try
-                {
-                    Label l = w.Get<Label>("lbstage");
-                    l.Text = "STAGE";
-                    l.BackColor = Color.Transparent;
-                    w.Call("lbhall1_Click", l, EventArgs.Empty);
-                    Assert.Equal(0x47, w.Get<TrackBarEx>("tb22").Value);
-                    Assert.Equal(0x1B, w.Get<TrackBarEx>("tb28").Value);
-                    Assert.Equal("F4", Line((string)w.Call("savedata", 0x1BF, 0x1BF), "1BF").Substring(4));
-                    WaitFor(() => p.Param[0x1BF] == 0xF4);
-                    Assert.Equal(0x47, p.Param[0x22]);
-                    Assert.Equal(0xF4, p.Param[0x1BF]);
-                }
-                finally
-                {
-                    p.Stop();
-                }
+                Processor p = w.Link();
+                Label l = w.Get<Label>("lbstage");
+                l.Text = "STAGE";
+                l.BackColor = Color.Transparent;
+                w.Call("lbhall1_Click", l, EventArgs.Empty);
+                Assert.Equal(0x47, w.Get<TrackBarEx>("tb22").Value);
+                Assert.Equal(0x1B, w.Get<TrackBarEx>("tb28").Value);
+                Assert.Equal("F4", Line((string)w.Call("savedata", 0x1BF, 0x1BF), "1BF").Substring(4));
+                w.Sees(0x1BF, 0xF4);
+                Assert.Equal(0x47, p.Param[0x22]);
             }
         }
     }
