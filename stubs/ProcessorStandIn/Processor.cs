@@ -124,13 +124,13 @@ namespace ProcessorStandIn
                     {
                         Param[0] = v;
                         Slots[v] = (byte[])Param.Clone();
-                        what = "lock into mode " + v;
+                        what = "lock into mode " + v + " (P" + (16 - v).ToString("00") + ")";
                     }
                     else if (a == 0xF1 && v >= 1 && v <= 15)
                     {
                         Array.Copy(Slots[v], Param, 512);
                         Param[0] = v;
-                        what = "select mode " + v;
+                        what = "select mode " + v + " (P" + (16 - v).ToString("00") + ")";
                     }
                     else if (a == 0xFA && v >= 1 && v <= 3)
                     {
@@ -186,7 +186,7 @@ namespace ProcessorStandIn
         {
             lock (this)
             {
-                StringBuilder t = new StringBuilder("mode " + Param[0] + "\n");
+                StringBuilder t = new StringBuilder("mode " + Param[0] + " (P" + (16 - Param[0]).ToString("00") + ")\n");
                 for (int r = 0; r < 512; r += 16)
                 {
                     t.Append(r.ToString("X3") + ":");
@@ -201,7 +201,7 @@ namespace ProcessorStandIn
                         byte b = Names[63 + s * 12 + i];
                         n += (b >= 32 && b <= 125) ? (char)b : '.';
                     }
-                    t.Append("name " + s + ": " + n + "\n");
+                    t.Append("name " + s + (s < 15 ? " (P" + (s + 1).ToString("00") + ")" : " (password)") + ": " + n + "\n");
                 }
                 return t.ToString();
             }
