@@ -27,10 +27,10 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// The control held in the field of that name, or null.
         /// </summary>
-        private object ctl(string name)
+        private Control ctl(string name)
         {
-            FieldInfo fi = GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-            return fi == null ? null : fi.GetValue(this);
+            FieldInfo fi = GetType().GetField(name, BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.NonPublic);
+            return fi == null ? null : fi.GetValue(this) as Control;
         }
 
         /// <summary>

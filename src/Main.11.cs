@@ -36,14 +36,22 @@ namespace WindowsFormsApplication1
         private void fieldtb(object sender)
         {
             CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)sender;
+            fieldshow(t);
+            if (serport)
+            {
+                send(t.Name.Replace("tb", ""), (t.Value / 2).ToString("X2"));
+            }
+        }
+
+        /// <summary>
+        /// The field delay's label (ms and metres) and the ms on its speaker icon.
+        /// </summary>
+        private void fieldshow(CSharpWin.TrackBarEx t)
+        {
             string rrcmd = t.Name.Replace("tb", "");
             double ms = t.Value * 0.05;
             SetValueControlProperty(this, "lb" + rrcmd, "Text", ms.ToString("0.00") + "ms/" + (ms * 0.343).ToString("0.00") + cewordmeter);
             SetValueControlProperty(this, "ms" + rrcmd, "Text", ms.ToString("0.00") + "ms");
-            if (serport)
-            {
-                send(rrcmd, (t.Value / 2).ToString("X2"));
-            }
         }
 
         private void fieldkd(object sender, KeyEventArgs e)

@@ -85,7 +85,7 @@ namespace WindowsFormsApplication1
             {
                 foreach (string line in lines)
                 {
-                    if (rowdata(line, out a, out v) && (fieldctl("comboBox" + a.ToString("X2")) != null) == (pass == 1))
+                    if (rowdata(line, out a, out v) && (ctl("comboBox" + a.ToString("X2")) != null) == (pass == 1))
                     {
                         setdata(a, v);
                     }

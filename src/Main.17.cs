@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using WindowsFormsApplication1.okhelp;
 
@@ -51,15 +49,6 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// The control named by prefix and hex address, or null.
-        /// </summary>
-        private object fieldctl(string name)
-        {
-            FieldInfo fi = GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-            return fi == null ? null : fi.GetValue(this);
-        }
-
-        /// <summary>
         /// Hz of a frequency index, from fredata2.
         /// </summary>
         private int fre(int v)
@@ -82,8 +71,8 @@ namespace WindowsFormsApplication1
             string h = a.ToString("X2");
             pdata[a] = v;
             if (setsw(a, v)) return;
-            CSharpWin.TrackBarEx t = fieldctl("tb" + h) as CSharpWin.TrackBarEx;
-            TextBox b = fieldctl("ib" + h) as TextBox;
+            CSharpWin.TrackBarEx t = ctl("tb" + h) as CSharpWin.TrackBarEx;
+            TextBox b = ctl("ib" + h) as TextBox;
             if (t != null)
             {
                 int x = v;
@@ -104,7 +93,7 @@ namespace WindowsFormsApplication1
             else
             {
                 // The input gain's GainBox sends to 56 (src/Main.9.cs).
-                ComboBox c = (a == 0x56) ? GainBox : fieldctl("comboBox" + h) as ComboBox;
+                ComboBox c = (a == 0x56) ? GainBox : ctl("comboBox" + h) as ComboBox;
                 if (c != null && v < c.Items.Count && c.SelectedIndex != v) c.SelectedIndex = v;
             }
         }
@@ -117,9 +106,9 @@ namespace WindowsFormsApplication1
         {
             string h = a.ToString("X2");
             int v = pdata[a];
-            CSharpWin.TrackBarEx t = fieldctl("tb" + h) as CSharpWin.TrackBarEx;
-            TextBox b = fieldctl("ib" + h) as TextBox;
-            ComboBox c = (a == 0x56) ? GainBox : fieldctl("comboBox" + h) as ComboBox;
+            CSharpWin.TrackBarEx t = ctl("tb" + h) as CSharpWin.TrackBarEx;
+            TextBox b = ctl("ib" + h) as TextBox;
+            ComboBox c = (a == 0x56) ? GainBox : ctl("comboBox" + h) as ComboBox;
             if (a == 0x55 || swat(a) != null)
             {
                 v = getsw(a, v);
@@ -164,10 +153,8 @@ namespace WindowsFormsApplication1
             else if (rrcmd == "0C") s = t.Value.ToString() + "Hz";
             else if (k >= -14 && k <= -8)
             {
-                // The field delays: a step is 0.05 ms, and sound goes 0.343 m a ms.
-                double ms = t.Value * 0.05;
-                s = ms.ToString("0.00") + "ms/" + (ms * 0.343).ToString("0.00") + cewordmeter;
-                SetValueControlProperty(this, "ms" + rrcmd, "Text", ms.ToString("0.00") + "ms");
+                fieldshow(t);
+                return;
             }
             else if (k >= 0 && k < 20 && k % 4 == 0)
             {
@@ -191,8 +178,6 @@ namespace WindowsFormsApplication1
         /// </summary>
         private byte[] getbank(string vv)
         {
-            byte[] b = new byte[256];
-            int n = 0;
             sendwait = 1;
             send("fa", vv);
             progressBar1.Value = 0;
@@ -204,20 +189,11 @@ namespace WindowsFormsApplication1
                 progressBar1.Value = i;
                 progressBar1.Refresh();
             }
-            try
-            {
-                if (setwifi == 1)
-                {
-                    while (n < 256 && sock.Available > 0) n += sock.Receive(b, n, 256 - n, SocketFlags.None);
-                }
-                else
-                {
-                    while (n < 256 && serialPort1.BytesToRead > 0) n += serialPort1.Read(b, n, 256 - n);
-                }
-            }
-            catch { }
+            byte[] b = readin();
             sendwait = 0;
-            return n == 256 ? b : null;
+            if (b.Length < 256) return null;
+            Array.Resize(ref b, 256);
+            return b;
         }
 
         /// <summary>

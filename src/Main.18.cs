@@ -32,7 +32,7 @@ namespace WindowsFormsApplication1
             Control[] cs = new Control[n];
             for (int i = 0; i < n; i++)
             {
-                cs[i] = (Control)fieldctl(name + (first + i));
+                cs[i] = (Control)ctl(name + (first + i));
             }
             return cs;
         }
@@ -111,7 +111,7 @@ namespace WindowsFormsApplication1
                 {
                     if (on || cs.Length == 1) ((RadioButton)cs[i]).Checked = on;
                 }
-                else if (isphase(a)) cs[i].Text = on ? "180°" : "0°";
+                else if (isphase(a)) showphase((Label)cs[i], on ? 1 : 0);
                 else cs[i].ForeColor = on ? Color.DarkRed : swoff[a];
             }
             if (swflag[a] != null)

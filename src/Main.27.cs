@@ -66,7 +66,7 @@ namespace WindowsFormsApplication1
         private void eqmove(Panel pt, double hz, double db)
         {
             string[] s = pt.Name.Split('_');
-            CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)eqctl("tb" + s[1]);
+            CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)ctl("tb" + s[1]);
             if (s[2] == "H" || s[2] == "L")
             {
                 int v = Math.Max(t.Minimum, Math.Min(t.Maximum, (int)Math.Round(hz)));
@@ -81,11 +81,11 @@ namespace WindowsFormsApplication1
                 return;
             }
             string fcmd = (Convert.ToInt32(s[1], 16) - 1).ToString("X2");
-            Control fb = eqctl("ib" + fcmd);
+            Control fb = ctl("ib" + fcmd);
             int idx = eqidx(hz);
-            if (fb.Text != eqhz(idx).ToString())
+            if (fb.Text != fre(idx).ToString())
             {
-                fb.Text = eqhz(idx).ToString();
+                fb.Text = fre(idx).ToString();
                 if (serport)
                 {
                     send(fcmd, idx.ToString("X2"));
@@ -156,7 +156,7 @@ namespace WindowsFormsApplication1
             if (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down && e.KeyCode != Keys.Left && e.KeyCode != Keys.Right) return;
             e.Handled = true;
             string[] s = selected_pt_pl.Name.Split('_');
-            CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)eqctl("tb" + s[1]);
+            CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)ctl("tb" + s[1]);
             double hz, db = t.Value / 10.0, q;
             if (s[2] == "H" || s[2] == "L")
             {
@@ -169,8 +169,8 @@ namespace WindowsFormsApplication1
             int idx = eqidx(hz);
             if (e.KeyCode == Keys.Up) db += 0.2;
             else if (e.KeyCode == Keys.Down) db -= 0.2;
-            else if (e.KeyCode == Keys.Left && idx > 0) hz = eqhz(idx - 1);
-            else if (e.KeyCode == Keys.Right && idx < 255) hz = eqhz(idx + 1);
+            else if (e.KeyCode == Keys.Left && idx > 0) hz = fre(idx - 1);
+            else if (e.KeyCode == Keys.Right && idx < 255) hz = fre(idx + 1);
             eqmove(selected_pt_pl, hz, db);
             redo_save_set = 1;
         }

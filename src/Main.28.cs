@@ -102,7 +102,7 @@ namespace WindowsFormsApplication1
                 double hz, db, q;
                 if (s[2] == "H" || s[2] == "L")
                 {
-                    hz = ((CSharpWin.TrackBarEx)eqctl("tb" + s[1])).Value;
+                    hz = ((CSharpWin.TrackBarEx)ctl("tb" + s[1])).Value;
                     db = 0;
                 }
                 else if (!eqband(Convert.ToInt32(s[1], 16), out hz, out db, out q))
@@ -113,12 +113,6 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private Control eqctl(string name)
-        {
-            FieldInfo fi = GetType().GetField(name, BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.NonPublic);
-            return fi == null ? null : fi.GetValue(this) as Control;
-        }
-
         /// <summary>
         /// A band by its gain command: frequency (Hz) from the box before, gain (dB) from the
         /// slider, Q from the box after. False when a box holds no number.
@@ -126,9 +120,9 @@ namespace WindowsFormsApplication1
         private bool eqband(int cmd, out double hz, out double db, out double q)
         {
             hz = 0; db = 0; q = 0;
-            Control fb = eqctl("ib" + (cmd - 1).ToString("X2"));
-            CSharpWin.TrackBarEx t = eqctl("tb" + cmd.ToString("X2")) as CSharpWin.TrackBarEx;
-            Control qb = eqctl("ib" + (cmd + 1).ToString("X2"));
+            Control fb = ctl("ib" + (cmd - 1).ToString("X2"));
+            CSharpWin.TrackBarEx t = ctl("tb" + cmd.ToString("X2")) as CSharpWin.TrackBarEx;
+            Control qb = ctl("ib" + (cmd + 1).ToString("X2"));
             if (fb == null || t == null || qb == null) return false;
             string ft = fb.Text.Trim();
             double k = 1;
@@ -142,18 +136,6 @@ namespace WindowsFormsApplication1
             if (!double.TryParse(qb.Text, out q) || q <= 0) return false;
             db = t.Value / 10.0;
             return true;
-        }
-
-        /// <summary>
-        /// Hz of a fredata2 row.
-        /// </summary>
-        private int eqhz(int idx)
-        {
-            if (fredata2s == null)
-            {
-                fredata2s = fredata2.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            }
-            return Convert.ToInt32(fredata2s[idx].Split('=')[1]);
         }
 
         /// <summary>
@@ -232,7 +214,7 @@ namespace WindowsFormsApplication1
         {
             string[] combo = { "19C", "A0", "19D", "A1", "12E", "A9", "12F", "AA", "1AD", "AB", "1AE", "AC", "1E0", "AD", "1E1", "9D", "1CF", "9E", "1D0", "9F" };
             int i = Array.IndexOf(combo, cmd.ToString("X2"));
-            ComboBox cb = i < 0 ? null : eqctl("comboBox" + combo[i + 1]) as ComboBox;
+            ComboBox cb = i < 0 ? null : ctl("comboBox" + combo[i + 1]) as ComboBox;
             return (cb == null || cb.SelectedIndex < 0) ? 1 : cb.SelectedIndex;
         }
 
@@ -299,8 +281,8 @@ namespace WindowsFormsApplication1
             double hp = 0, lp = 0;
             if (cut)
             {
-                hp = ((CSharpWin.TrackBarEx)eqctl("tb" + c[3].ToString("X2"))).Value;
-                lp = ((CSharpWin.TrackBarEx)eqctl("tb" + c[4].ToString("X2"))).Value;
+                hp = ((CSharpWin.TrackBarEx)ctl("tb" + c[3].ToString("X2"))).Value;
+                lp = ((CSharpWin.TrackBarEx)ctl("tb" + c[4].ToString("X2"))).Value;
             }
             int hs = cut ? eqslope(c[3]) : 0, ls = cut ? eqslope(c[4]) : 0;
             for (int k = 0; k < n; k++)

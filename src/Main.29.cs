@@ -57,7 +57,7 @@ namespace WindowsFormsApplication1
                 for (int i = 0; i < c[0]; i++)
                 {
                     int cmd = c[1] + 3 * i + 1;
-                    CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)eqctl("tb" + cmd.ToString("X2"));
+                    CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)ctl("tb" + cmd.ToString("X2"));
                     if (bypass == 0)
                     {
                         keep += cmd.ToString("X2") + "=" + ((150 - t.Value) / 2).ToString("X2") + "\r\n";
@@ -71,11 +71,8 @@ namespace WindowsFormsApplication1
                 }
                 else if (keep != "")
                 {
-                    foreach (string line in keep.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
-                    {
-                        string[] kv = line.Split('=');
-                        eqsetgain((CSharpWin.TrackBarEx)eqctl("tb" + kv[0]), 150 - 2 * Convert.ToInt32(kv[1], 16));
-                    }
+                    readdata(keep);
+                    senddata(keep);
                     fi.SetValue(this, "");
                 }
             }
@@ -92,7 +89,7 @@ namespace WindowsFormsApplication1
         private void eqsetgain(CSharpWin.TrackBarEx t, int v)
         {
             t.Value = v;
-            Control b = eqctl(t.Name.Replace("tb", "ib"));
+            Control b = ctl(t.Name.Replace("tb", "ib"));
             if (b is TextBox)
             {
                 valueChange((TextBox)b, t.Name.Substring(2), t);
