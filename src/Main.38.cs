@@ -118,6 +118,8 @@ namespace WindowsFormsApplication1
 
         private void mdsp_Click(object sender, MouseEventArgs e)
         {
+            // A transfer is waiting for its reply (a second click while it waits).
+            if (sendwait != 0) return;
             mdsp.ForeColor = Color.DarkRed;
             mlock.ForeColor = Color.Black;
             mlockas.ForeColor = Color.Black;

@@ -995,6 +995,7 @@ namespace WindowsFormsApplication1
                 // mode 1 shows "DSP P15" and mode 15 shows "DSP P01". The K branch cannot be
                 // reached after this clamp.
                 if (pmode > 15 || pmode == 0) pmode = 1;
+                dspname.Text = pdspname[15 - pmode];
                 int autp = pmode;
                 if (autp <16)
                 {

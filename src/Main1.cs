@@ -184,6 +184,7 @@ namespace WindowsFormsApplication1
             // The screen shows slot 15 - pmode for preset pmode, so this index has to match the
             // one used in get_pname and send_pname.
             pdspname[15 - pmode] = ss;
+            dspname.Text = pdspname[15 - this.pmode];
             st2mcu(15-pmode);
             
             cmdone = "FE3eEEFC";

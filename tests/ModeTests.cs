@@ -60,6 +60,11 @@ namespace WindowsFormsApplication1.Tests
                     ms.listBox1.SelectedIndex = 2;
                     ms.button1.PerformClick();
                 };
+                // a click while a transfer waits for its reply starts nothing
+                w.Set("sendwait", 1);
+                w.Call("mdsp_Click", null, null);
+                Assert.Equal(15, p.Param[0]);
+                w.Set("sendwait", 0);
                 w.Call("mdsp_Click", null, null);
                 Assert.Equal(13, p.Param[0]);
                 Assert.Equal(13, w.Get<int>("pmode"));
@@ -75,6 +80,8 @@ namespace WindowsFormsApplication1.Tests
             using (var w = new Window())
             {
                 Processor p = w.Link();
+                // P01, the mode shown, is named OLD
+                Encoding.ASCII.GetBytes("OLD").CopyTo(p.Names, 63);
                 SetPassword(w, "1234");
                 Assert.Equal("PW1234000000", Name(p, 15));
                 Verify(w, "9999");
@@ -101,8 +108,18 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(0x30, p.Slots[11][0x01]);
                 Assert.Equal("ROCK", Name(p, 4));
                 Assert.Equal("DSP P05", w.Get<Button>("mdsp").Text);
-                w.Call("getalldata");
+                // the name box shows the name locked, and leaving it renames nothing
                 Assert.Equal("ROCK", w.Get<TextBox>("dspname").Text);
+                w.Call("dspname_Leave", null, EventArgs.Empty);
+                Assert.Equal("ROCK", Name(p, 4));
+                // with no name given, the box shows the stored name of the mode locked
+                w.Call("mlockas_Click", null, null);
+                d = w.Get<SaveModeSelect>("savemodeSelect");
+                ((RadioButton[])typeof(SaveModeSelect).GetField("rb", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(d))[0].Checked = true;
+                d.tp01.Text = "";
+                d.button1.PerformClick();
+                Assert.Equal("OLD", w.Get<TextBox>("dspname").Text);
             }
         }
 
