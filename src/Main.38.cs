@@ -138,6 +138,9 @@ namespace WindowsFormsApplication1
             // Line P(n) is pmode 16 - n.
             pmode = 15 - modeSelect.listBox1.SelectedIndex;
             send("F1", pmode.ToString("X2"));
+            // As for GET: no GET or SEND starts while the mode is read.
+            canget = false;
+            cansend = false;
             getalldata();
             if (!sendget.IsDisposed) sendget.Close();
             mdsp.Text = "DSP P" + (16 - pmode).ToString("00");
