@@ -29,6 +29,24 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void EffectAndSurMuteLabelsStandOverTheirSliders()
+        {
+            using (var w = new Window())
+            {
+                w.Link();
+                foreach (string m in new[] { "label271 21", "label269 22", "label38 19", "label36 1A", "label34 15", "label32 1B", "label40 16", "label46 17", "label44 14", "label42 18" })
+                {
+                    string[] s = m.Split(' ');
+                    Label l = w.Get<Label>(s[0]);
+                    TrackBar t = w.Get<TrackBar>("tb" + s[1]);
+                    w.Call(s[0] + "_Click", null, null);
+                    w.Sees(System.Convert.ToInt32(s[1], 16), 0x00);
+                    Assert.InRange(l.Left + l.Width / 2, t.Left, t.Right);
+                }
+            }
+        }
+
+        [Fact]
         public void PhaseFlipsAndShowsOnItsLabel()
         {
             using (var w = new Window())
