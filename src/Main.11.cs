@@ -8,13 +8,14 @@ namespace WindowsFormsApplication1
     public partial class Main : System.Windows.Forms.Form
     {
         /// <summary>
-        /// The field page's speaker icons and where they stood before the first drag (boxreset
-        /// puts them back there). Each icon carries the ms label of its delay slider: micP ms32,
-        /// musicLP ms33, musicRP ms34, aroundRP ms35, aroundLP ms36, centerP ms37, superbaseP
-        /// ms38.
+        /// The field page's speaker icons, where they stood before the first drag and their delays
+        /// then (boxreset puts both back). Each icon carries the ms label of its delay slider:
+        /// micP ms32, musicLP ms33, musicRP ms34, aroundRP ms35, aroundLP ms36, centerP ms37,
+        /// superbaseP ms38.
         /// </summary>
         private Control[] fieldicons;
         private Point[] fieldstart;
+        private int[] fielddelay;
 
         private void fieldkeep()
         {
@@ -22,9 +23,11 @@ namespace WindowsFormsApplication1
             {
                 fieldicons = new Control[] { micP, musicLP, musicRP, aroundRP, aroundLP, centerP, superbaseP };
                 fieldstart = new Point[fieldicons.Length];
+                fielddelay = new int[fieldicons.Length];
                 for (int i = 0; i < fieldicons.Length; i++)
                 {
                     fieldstart[i] = fieldicons[i].Location;
+                    fielddelay[i] = ((CSharpWin.TrackBarEx)ctl("tb" + (0x32 + i).ToString("X2"))).Value;
                 }
             }
         }
@@ -122,7 +125,8 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// button29: the icons go back where they started and their sliders with them.
+        /// button29: the icons go back where they started and their sliders to the delays kept
+        /// with them, which are shown and sent.
         /// </summary>
         private void boxreset_Click(object sender, MouseEventArgs e)
         {
@@ -130,7 +134,9 @@ namespace WindowsFormsApplication1
             for (int i = 0; i < fieldicons.Length; i++)
             {
                 fieldicons[i].Location = fieldstart[i];
-                fieldset(fieldicons[i]);
+                CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)ctl("tb" + (0x32 + i).ToString("X2"));
+                t.Value = fielddelay[i];
+                fieldtb(t);
             }
         }
 

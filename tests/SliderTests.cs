@@ -133,6 +133,8 @@ namespace WindowsFormsApplication1.Tests
                 mic.Size = new Size(40, 40);
                 mic.Location = new Point(180, 130);
                 var t = w.Get<TrackBarEx>("tb32");
+                // Music L's delay before the first drag is the one RESET gives back.
+                w.Get<TrackBarEx>("tb33").Value = 20;
                 w.Call("micP_MouseDown", mic, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 w.Call("micP_MouseMove", mic, new MouseEventArgs(MouseButtons.Left, 1, 205, 5, 0));
                 // Kept inside pbox: the icon stops at its right edge, its middle 180 px from
@@ -145,6 +147,7 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(new Point(180, 130), mic.Location);
                 Assert.Equal(0, t.Value);
                 w.Sees(0x32, 0);
+                w.Sees(0x33, 10);
             }
         }
     }
