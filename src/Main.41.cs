@@ -366,6 +366,8 @@ namespace WindowsFormsApplication1
             }
             // The second assignment repeats the first, so languige equals l from here on.
             languige = l;
+            // The field delay labels end in cewordmeter.
+            for (int a = 0x32; a <= 0x38; a++) fieldshow((CSharpWin.TrackBarEx)ctl("tb" + a.ToString("X2")));
             // 切换语言
             if (languige == 0)
             {

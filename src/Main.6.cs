@@ -41,6 +41,7 @@ namespace WindowsFormsApplication1
             }
             boxip.Text = host;
             boxport.Text = port.ToString();
+            usbdriver.Text = (setwifi == 1) ? "WIFI" : "USB";
             button37.Text = (languige == 0) ? "English" : "Chinese";
             labguigest(languige);
             bmain_Click(null, null);

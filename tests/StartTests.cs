@@ -43,6 +43,8 @@ namespace WindowsFormsApplication1.Tests
                     Assert.Equal("Chinese", w.Get<Button>("button37").Text);
                     Assert.Equal("MUSIC", w.Get<Label>("label1").Text);
                     Assert.Equal(1, w.Get<int>("setwifi"));
+                    Assert.Equal("WIFI", w.Get<Button>("usbdriver").Text);
+                    Assert.EndsWith("M", w.Get<Label>("lb32").Text);
                     Assert.Equal("127.0.0.1", w.Get<string>("host"));
                     w.Call("button37_Click", null, null);
                     Assert.Equal(0, w.Get<int>("languige"));
