@@ -277,7 +277,7 @@ namespace WindowsFormsApplication1
                 {
                     
                     // Left and Right step by 2 to keep the even-value grid that PTB_Scroll
-                    // enforces. Value throws if the result goes outside Minimum..Maximum.
+                    // enforces. The slider keeps the result within Minimum..Maximum.
                     t.Value = t.Value - 2;
                 }
                 else if (e.KeyCode == Keys.Right)

@@ -1,6 +1,8 @@
 // Stand-in for the third-party slider library (CSharpWin.TrackBarEx and its colour table), which
 // no package registry serves. It is a plain Windows Forms TrackBar that keeps the members the
-// designer parts and Main.40.cs set: ColorTable, Textmove, Tickdis and Valudis.
+// designer parts and Main.40.cs set: ColorTable, Textmove, Tickdis and Valudis. A Value the window
+// sets is kept within Minimum..Maximum, as the window's steps by 2 expect.
+using System;
 using System.Windows.Forms;
 
 namespace CSharpWin
@@ -18,5 +20,11 @@ namespace CSharpWin
         public int Tickdis { get; set; }
 
         public int Valudis { get; set; }
+
+        public new int Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
     }
 }

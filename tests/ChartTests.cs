@@ -69,9 +69,15 @@ namespace WindowsFormsApplication1.Tests
                 w.Call("p_MouseUp", chart, Mouse(MouseButtons.Left, pt.Left + 8, pt.Top + 8));
                 Application.DoEvents();
                 Assert.True(w.Get<TextBox>("chatp_focus").Focused);
-                typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(w.Form, new object[] { new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120) });
-                Assert.Equal(2, w.Get<TrackBarEx>("tb144").Value);
+                MethodInfo wheel = typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic);
+                object[] up = { new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120) };
+                TrackBarEx tb = w.Get<TrackBarEx>("tb144");
+                wheel.Invoke(w.Form, up);
+                Assert.Equal(2, tb.Value);
+                // At +15 dB, the slider's Maximum, a notch up leaves the point there.
+                tb.Value = 150;
+                wheel.Invoke(w.Form, up);
+                Assert.Equal(150, tb.Value);
             }
         }
 
