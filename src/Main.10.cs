@@ -75,6 +75,7 @@ namespace WindowsFormsApplication1
                 }
                 ib40_MouseClick(sender, null);
             }
+            redo_save_set = 1;
         }
 
         private void ib40_MouseClick(object sender, MouseEventArgs e)
@@ -141,6 +142,7 @@ namespace WindowsFormsApplication1
             CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)ctl("tb" + ptb.Name.Substring(2));
             t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, (int)Math.Round(db * 10)));
             PTB_Scroll(t, null);
+            redo_save_set = 1;
         }
 
         private void ib41_MouseClick(object sender, MouseEventArgs e)
@@ -177,6 +179,7 @@ namespace WindowsFormsApplication1
                 send(ptb.Name.Substring(2), QToIntVal(q).ToString("X2"));
             }
             ib42_MouseClick(sender, null);
+            redo_save_set = 1;
         }
 
         /// <summary>

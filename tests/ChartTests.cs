@@ -107,13 +107,22 @@ namespace WindowsFormsApplication1.Tests
                 TrackBarEx tb = w.Get<TrackBarEx>("tb141");
                 tb.Value = 60;
                 w.Call("dbs", tb, System.EventArgs.Empty);
+                w.Call("redo_save");
+                // A Q box edit is a step of its own.
+                TextBox q = w.Get<TextBox>("ib142");
+                q.Text = "5.0";
+                w.Call("ib42_Leave", q, System.EventArgs.Empty);
+                w.Call("undo_Click", w.Get<Button>("undo"), Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal("1.0", q.Text);
+                Assert.Equal(60, tb.Value);
                 w.Call("undo_Click", w.Get<Button>("undo"), Mouse(MouseButtons.Left, 1, 1));
                 Assert.Equal(0, tb.Value);
                 Assert.Equal("0.0", w.Get<TextBox>("ib141").Text);
                 w.Call("redo_Click", w.Get<Button>("redo"), Mouse(MouseButtons.Left, 1, 1));
                 Assert.Equal(60, tb.Value);
                 w.Call("redo_Click", w.Get<Button>("redo"), Mouse(MouseButtons.Left, 1, 1));
-                Assert.Equal(60, tb.Value);
+                w.Call("redo_Click", w.Get<Button>("redo"), Mouse(MouseButtons.Left, 1, 1));
+                Assert.Equal("5.0", q.Text);
             }
         }
 
