@@ -71,7 +71,8 @@ namespace WindowsFormsApplication1
             string h = a.ToString("X2");
             pdata[a] = v;
             if (setsw(a, v)) return;
-            CSharpWin.TrackBarEx t = ctl("tb" + h) as CSharpWin.TrackBarEx;
+            // The STEP slider tb26x sends to 26 (src/Main.40.cs tb_Scroll).
+            CSharpWin.TrackBarEx t = (a == 0x26) ? tb26x : ctl("tb" + h) as CSharpWin.TrackBarEx;
             TextBox b = ctl("ib" + h) as TextBox;
             if (t != null)
             {
@@ -106,7 +107,7 @@ namespace WindowsFormsApplication1
         {
             string h = a.ToString("X2");
             int v = pdata[a];
-            CSharpWin.TrackBarEx t = ctl("tb" + h) as CSharpWin.TrackBarEx;
+            CSharpWin.TrackBarEx t = (a == 0x26) ? tb26x : ctl("tb" + h) as CSharpWin.TrackBarEx;
             TextBox b = ctl("ib" + h) as TextBox;
             ComboBox c = (a == 0x56) ? GainBox : ctl("comboBox" + h) as ComboBox;
             if (a == 0x55 || swat(a) != null)
@@ -146,7 +147,7 @@ namespace WindowsFormsApplication1
             string rrcmd = t.Name.Replace("tb", "");
             string s = (string)GetValueControlProperty(this, "lb" + rrcmd, "Text");
             if (s == null) return;
-            int k = Convert.ToInt32(rrcmd, 16) - 0x40;
+            int k = Convert.ToInt32(rrcmd.Replace("x", ""), 16) - 0x40;
             if (rrcmd == "28" || rrcmd == "29") s = Math.Round((t.Value * (5.3)), 0).ToString() + "ms";
             else if (rrcmd == "2E") s = (t.Value * 50).ToString() + "ms";
             else if (rrcmd == "E6") s = (t.Value - 97).ToString("00") + "%";

@@ -24,12 +24,13 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var w = new Window())
             {
-                Processor p = w.Link(w.Get<string>("opendata") + "\r\n01=20\r\n111=19\r\n1AF=80\r\nE2=03\r\nA0=01\r\n19C=40\r\n");
+                Processor p = w.Link(w.Get<string>("opendata") + "\r\n01=20\r\n111=19\r\n1AF=80\r\nE2=03\r\nA0=01\r\n19C=40\r\n26=01\r\n");
                 p.Param[0] = 11;
                 // mode 11 (DSP P05) has name slot 15 - 11 = 4
                 for (int i = 0; i < 5; i++) p.Names[63 + 4 * 12 + i] = (byte)"STAGE"[i];
                 w.Call("mget_Click", null, null);
                 Assert.Equal(0x20, w.Get<TrackBarEx>("tb01").Value);
+                Assert.Equal(1, w.Get<TrackBarEx>("tb26x").Value);
                 Assert.Equal("10.0", w.Get<TextBox>("ib111").Text);
                 Assert.Equal("810", w.Get<TextBox>("ib1AF").Text);
                 Assert.True(w.Get<RadioButton>("radioButton58").Checked);
@@ -51,9 +52,11 @@ namespace WindowsFormsApplication1.Tests
                 w.Get<TrackBarEx>("tb02").Value = 0x33;
                 w.Get<TextBox>("ib112").Text = "3.0";
                 w.Get<TrackBarEx>("tb114").Value = 100;
+                w.Get<TrackBarEx>("tb26x").Value = 2;
                 w.Call("msend_Click", null, null);
                 w.WaitFor(() => p.Param[0x1FF] == 0xFF && p.Param[0x114] == 0x19);
                 Assert.Equal(0x33, p.Param[0x02]);
+                Assert.Equal(0x02, p.Param[0x26]);
                 Assert.Equal(0x1E, p.Param[0x112]);
                 Assert.Equal(0x19, p.Param[0x114]);
                 Assert.Contains("02=33\r\n", w.Get<string>("defaultValue"));
