@@ -332,7 +332,7 @@ namespace WindowsFormsApplication1
 
         private void pmain_Paint(object sender, PaintEventArgs e)
         {
-            // pmain takes the charts' mouse handlers: it shows the current chart.
+            // pmain, hidden (it only holds the points), takes the charts' mouse handlers.
             eqdraw(e.Graphics, currentPanel);
         }
 

@@ -330,6 +330,7 @@ namespace WindowsFormsApplication1
             this.pmain.ForeColor = System.Drawing.SystemColors.WindowFrame;
             resources.ApplyResources(this.pmain, "pmain");
             this.pmain.Name = "pmain";
+            this.pmain.Visible = false;
             this.pmain.SizeChanged += new System.EventHandler(this.pmain_SizeChanged);
             this.pmain.Paint += new System.Windows.Forms.PaintEventHandler(this.pmain_Paint);
             this.pmain.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.pmain_DoubleClick);
