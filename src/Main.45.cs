@@ -53,7 +53,7 @@ namespace WindowsFormsApplication1
 			this.pmenusw.Controls.Add(this.ib1CB);
 			this.pmenusw.Controls.Add(this.tb1C4);
 			this.pmenusw.Controls.Add(this.ib1CC);
-			this.pmenusw.Controls.Add(this.ib13A);
+			this.pmenumusic.Controls.Add(this.ib13A);
 			this.pmenusw.Controls.Add(this.tb1C1);
 			this.pmenusw.Controls.Add(this.ib1CD);
 			this.pmenusw.Controls.Add(this.tb1D0);
