@@ -61,7 +61,7 @@ namespace WindowsFormsApplication1
             CSharpWin.TrackBarEx t = ctl("tb" + cmd) as CSharpWin.TrackBarEx;
             if (t != null)
             {
-                t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, hz));
+                t.Value = hz;
                 tb7c_Scroll(t, null);
                 ib40hl_MouseClick(sender, null);
             }
@@ -140,7 +140,7 @@ namespace WindowsFormsApplication1
                 return;
             }
             CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)ctl("tb" + ptb.Name.Substring(2));
-            t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, (int)Math.Round(db * 10)));
+            t.Value = (int)Math.Round(db * 10);
             PTB_Scroll(t, null);
             redo_save_set = 1;
         }

@@ -96,7 +96,7 @@ namespace WindowsFormsApplication1
             double dy = icon.Top + icon.Height / 2.0 - cy;
             double far = Math.Sqrt(cx * cx + cy * cy);
             int v = far > 0 ? (int)(t.Maximum * Math.Sqrt(dx * dx + dy * dy) / far) : 0;
-            t.Value = Math.Min(t.Maximum, v);
+            t.Value = v;
             fieldtb(t);
         }
 

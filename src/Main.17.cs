@@ -81,7 +81,7 @@ namespace WindowsFormsApplication1
                 else if (t.Maximum >= 15200) x = fre(v);
                 else if (a == 0x0C && v >= 0x10) x = 0x10 - v;
                 else if (a >= 0x32 && a <= 0x38) x = 2 * v;
-                t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, x));
+                t.Value = x;
                 if (b == null) showtb(t);
                 else if (t.Minimum == -240) valueChange(b, h, t);
                 else b.Text = t.Value.ToString();

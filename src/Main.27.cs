@@ -117,7 +117,7 @@ namespace WindowsFormsApplication1
             int thumb = pad + (int)((long)(t.Value - t.Minimum) * w / range);
             if (Math.Abs(p.X - thumb) <= 5) return;
             int v = t.Minimum + (int)Math.Round((double)(p.X - pad) * range / w);
-            t.Value = Math.Max(t.Minimum, Math.Min(t.Maximum, v));
+            t.Value = v;
         }
 
         /// <summary>
