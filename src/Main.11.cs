@@ -8,8 +8,9 @@ namespace WindowsFormsApplication1
     public partial class Main : System.Windows.Forms.Form
     {
         /// <summary>
-        /// The field page's speaker icons, where they stood before the first drag and their delays
-        /// then (boxreset puts both back). Each icon carries the ms label of its delay slider:
+        /// The field page's speaker icons, where they stood before the first drag, and each one's
+        /// delay when it was last dragged away from there (boxreset puts both back). Each icon
+        /// carries the ms label of its delay slider:
         /// micP ms32, musicLP ms33, musicRP ms34, aroundRP ms35, aroundLP ms36, centerP ms37,
         /// superbaseP ms38.
         /// </summary>
@@ -27,7 +28,6 @@ namespace WindowsFormsApplication1
                 for (int i = 0; i < fieldicons.Length; i++)
                 {
                     fieldstart[i] = fieldicons[i].Location;
-                    fielddelay[i] = ((CSharpWin.TrackBarEx)ctl("tb" + (0x32 + i).ToString("X2"))).Value;
                 }
             }
         }
@@ -116,6 +116,11 @@ namespace WindowsFormsApplication1
             {
                 return;
             }
+            int i = Array.IndexOf(fieldicons, icon);
+            if (icon.Location == fieldstart[i])
+            {
+                fielddelay[i] = ((CSharpWin.TrackBarEx)ctl("tb" + (0x32 + i).ToString("X2"))).Value;
+            }
             int x = icon.Left + e.X - lastPoint.X;
             int y = icon.Top + e.Y - lastPoint.Y;
             x = Math.Max(0, Math.Min(pbox.ClientSize.Width - icon.Width, x));
@@ -125,14 +130,15 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// button29: the icons go back where they started and their sliders to the delays kept
-        /// with them, which are shown and sent.
+        /// button29: the icons dragged away go back where they started and their sliders to the
+        /// delays kept with them, which are shown and sent; the others keep their delays.
         /// </summary>
         private void boxreset_Click(object sender, MouseEventArgs e)
         {
             fieldkeep();
             for (int i = 0; i < fieldicons.Length; i++)
             {
+                if (fieldicons[i].Location == fieldstart[i]) continue;
                 fieldicons[i].Location = fieldstart[i];
                 CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)ctl("tb" + (0x32 + i).ToString("X2"));
                 t.Value = fielddelay[i];

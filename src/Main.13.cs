@@ -68,7 +68,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private byte[] buffer = new byte[buffersize];
         private string cmdone = "";
-        private int sendwait = 0;
+        public int sendwait = 0;
         /// <summary>
         /// Public, so other forms can read or set it. It starts at 15.
         /// </summary>

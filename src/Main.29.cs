@@ -150,7 +150,8 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Snapshot step, run by timer2: a change marked to keep (redo_save_set) becomes a new
-        /// page after the shown one; other changes at the newest page (a read, a key) update it.
+        /// page after the shown one; other changes at the newest page (a read, a key) update it,
+        /// but not while a box is being typed in, whose Leave or Enter marks its own step.
         /// Waits while a mouse button is down or a page is being applied (redo_save_timer2).
         /// </summary>
         private void redo_save()
@@ -176,7 +177,7 @@ namespace WindowsFormsApplication1
                 redo_page = redo_workpage;
                 redo_save_set = 0;
             }
-            else if (redo_workpage == redo_page)
+            else if (redo_workpage == redo_page && !(ActiveControl is TextBox))
             {
                 redo_put(redo_workpage, s);
             }

@@ -20,6 +20,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void button26_Click(object sender, EventArgs e)
         {
+            // Nothing starts while a transfer waits for its reply (its bytes are not ours to read).
+            if (sendwait != 0) return;
             if (!serport)
             {
                 inf(cewordqxnj);
@@ -31,6 +33,8 @@ namespace WindowsFormsApplication1
 
         private void button27_Click(object sender, EventArgs e)
         {
+            // Nothing starts while a transfer waits for its reply (its bytes are not ours to read).
+            if (sendwait != 0) return;
             // The new password box opens only after a verify.
             if (!serport || textBox2.ReadOnly || !pwok())
             {
@@ -53,6 +57,8 @@ namespace WindowsFormsApplication1
 
         private void button28_Click(object sender, EventArgs e)
         {
+            // Nothing starts while a transfer waits for its reply (its bytes are not ours to read).
+            if (sendwait != 0) return;
             if (!serport)
             {
                 inf(cewordmmyzsb);
@@ -77,6 +83,8 @@ namespace WindowsFormsApplication1
 
         private void button8_Click_1(object sender, EventArgs e)
         {
+            // Nothing starts while a transfer waits for its reply (its bytes are not ours to read).
+            if (sendwait != 0) return;
             int n;
             if (!int.TryParse(textBox3.Text, NumberStyles.None, null, out n) || n > 255)
             {
@@ -149,6 +157,8 @@ namespace WindowsFormsApplication1
 
         private void mlock_Click(object sender, MouseEventArgs e)
         {
+            // Nothing starts while a transfer waits for its reply (its bytes are not ours to read).
+            if (sendwait != 0) return;
             mdsp.ForeColor = Color.Black;
             mlock.ForeColor = Color.DarkRed;
             mlockas.ForeColor = Color.Black;

@@ -24,6 +24,8 @@ namespace WindowsFormsApplication1
 
         private void keylock(bool locked)
         {
+            // Nothing starts while a transfer waits for its reply (its bytes are not ours to read).
+            if (sendwait != 0) return;
             if (!serport || !pwok() || savepw == "")
             {
                 inf(cewordmmyzsb);

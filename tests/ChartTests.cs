@@ -108,9 +108,12 @@ namespace WindowsFormsApplication1.Tests
                 tb.Value = 60;
                 w.Call("dbs", tb, System.EventArgs.Empty);
                 w.Call("redo_save");
-                // A Q box edit is a step of its own.
+                // A Q box edit is a step of its own, though timer2 ticks while it is typed.
+                w.Call("bmic_Click", null, null);
                 TextBox q = w.Get<TextBox>("ib142");
+                q.Focus();
                 q.Text = "5.0";
+                w.Call("timer2_Tick", null, System.EventArgs.Empty);
                 w.Call("ib42_Leave", q, System.EventArgs.Empty);
                 w.Call("undo_Click", w.Get<Button>("undo"), Mouse(MouseButtons.Left, 1, 1));
                 Assert.Equal("1.0", q.Text);

@@ -101,6 +101,12 @@ namespace WindowsFormsApplication1.Tests
                 Assert.NotEqual(0x30, p.Slots[11][0x01]);
                 Assert.Equal("", Name(p, 4));
                 Verify(w, "1234");
+                // OK while a transfer waits for its reply starts nothing
+                w.Set("sendwait", 1);
+                d.button1.PerformClick();
+                Assert.False(d.IsDisposed);
+                Assert.Equal(15, p.Param[0]);
+                w.Set("sendwait", 0);
                 d.button1.PerformClick();
                 Assert.True(d.IsDisposed);
                 // P05 is pmode 11, its name is in name slot 4
@@ -140,6 +146,11 @@ namespace WindowsFormsApplication1.Tests
                 Assert.NotEqual(0x30, p.Slots[3][0x01]);
                 w.Set("pmode", 7);
                 w.Get<Button>("mdsp").Text = "DSP P09";
+                // a click while a transfer waits for its reply starts nothing
+                w.Set("sendwait", 1);
+                w.Call("mlock_Click", null, null);
+                Assert.NotEqual(0x30, p.Slots[7][0x01]);
+                w.Set("sendwait", 0);
                 w.Call("mlock_Click", null, null);
                 Assert.Equal(0x30, p.Slots[7][0x01]);
                 Assert.Equal(7, p.Param[0]);
@@ -171,6 +182,11 @@ namespace WindowsFormsApplication1.Tests
             {
                 Processor p = w.Link();
                 SetPassword(w, "4321");
+                // the password panel starts nothing while a transfer waits for its reply
+                w.Set("sendwait", 1);
+                Verify(w, "4321");
+                Assert.True(w.Get<TextBox>("textBox2").ReadOnly);
+                w.Set("sendwait", 0);
                 Verify(w, "1111");
                 w.Get<TextBox>("textBox3").Text = "5";
                 w.Call("button8_Click_1", null, EventArgs.Empty);

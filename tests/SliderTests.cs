@@ -133,8 +133,8 @@ namespace WindowsFormsApplication1.Tests
                 mic.Size = new Size(40, 40);
                 mic.Location = new Point(180, 130);
                 var t = w.Get<TrackBarEx>("tb32");
-                // Music L's delay before the first drag is the one RESET gives back.
-                w.Get<TrackBarEx>("tb33").Value = 20;
+                // Mic's delay before its drag is the one RESET gives back.
+                t.Value = 20;
                 w.Call("micP_MouseDown", mic, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 w.Call("micP_MouseMove", mic, new MouseEventArgs(MouseButtons.Left, 1, 205, 5, 0));
                 // Kept inside pbox: the icon stops at its right edge, its middle 180 px from
@@ -143,11 +143,16 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal(511 * 180 / 250, t.Value);
                 Assert.Equal((18.35).ToString("0.00") + "ms", w.Get<Label>("ms32").Text);
                 w.Sees(0x32, 511 * 180 / 250 / 2);
+                // Music L, set by its slider and never dragged, keeps its delay.
+                var l = w.Get<TrackBarEx>("tb33");
+                l.Value = 30;
+                w.Call("fieldtb", l);
                 w.Call("boxreset_Click", w.Get<Button>("button29"), null);
                 Assert.Equal(new Point(180, 130), mic.Location);
-                Assert.Equal(0, t.Value);
-                w.Sees(0x32, 0);
-                w.Sees(0x33, 10);
+                Assert.Equal(20, t.Value);
+                w.Sees(0x32, 10);
+                Assert.Equal(30, l.Value);
+                w.Sees(0x33, 15);
             }
         }
     }
