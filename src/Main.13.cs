@@ -514,6 +514,9 @@ namespace WindowsFormsApplication1
             initChat(chatp8, 5, 256, 270, 256, 270);
             initChat(chatp9, 5, 482, 496, 482, 496);
             initChat(chatp10, 5, 304, 318, 304, 318);
+            // The gain sliders of the MIC page's 5-band charts (chatp8, chatp9) stand on the MUSIC
+            // page, where nothing names them; their charts and boxes set those gains.
+            foreach (int a in new int[] { 0x101, 0x104, 0x107, 0x10A, 0x10D, 0x1E3, 0x1E6, 0x1E9, 0x1EC, 0x1EF }) ctl("tb" + a.ToString("X")).Visible = false;
         }
 	}
 }

@@ -360,17 +360,13 @@ namespace WindowsFormsApplication1
             string lbname = ff.Replace("tb", "ib");
             string rrcmd = ff.Replace("tb", "");
 
-            foreach (Control ctrlTemp in t.Parent.Controls)
+            // The box is found in the whole window: the MIC page's 5-band charts keep their
+            // sliders on another page than their boxes.
+            Control box = ctl(lbname);
+            if (box is System.Windows.Forms.TextBox)
             {
-                if (lbname == ctrlTemp.Name)
-                {
-                 
-                    valueChange((System.Windows.Forms.TextBox)ctrlTemp, rrcmd, t);
-                    ctrlTemp.Refresh();
-
-                    break;
-                }
-
+                valueChange((System.Windows.Forms.TextBox)box, rrcmd, t);
+                box.Refresh();
             }
             // The slider name suffix is read as hex to find its panel. For example, "tb15A" gives
             // 346, which lies in 320..379, so chatp1 is used with base 320.

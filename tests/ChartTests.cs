@@ -78,6 +78,14 @@ namespace WindowsFormsApplication1.Tests
                 tb.Value = 150;
                 wheel.Invoke(w.Form, up);
                 Assert.Equal(150, tb.Value);
+                // The MIC page's 5-band chart: its gain slider stands on another page, and its gain
+                // box follows the point all the same.
+                pt = (Panel)w.Get<Panel>("pmain").Controls["chatp8_101_1"];
+                w.Call("p_Click", w.Get<Panel>("chatp8"), Mouse(MouseButtons.Left, pt.Left + 8, pt.Top + 8));
+                w.Call("p_MouseUp", w.Get<Panel>("chatp8"), Mouse(MouseButtons.Left, pt.Left + 8, pt.Top + 8));
+                Application.DoEvents();
+                wheel.Invoke(w.Form, up);
+                Assert.Equal((w.Get<TrackBarEx>("tb101").Value / 10.0f).ToString("f1"), w.Get<TextBox>("ib101").Text);
             }
         }
 
