@@ -253,7 +253,7 @@ namespace WindowsFormsApplication1
     {
 
 
-        PTB_Scroll(obj, null);
+        this.Invoke(new EventHandler(PTB_Scroll), obj, null);
         redo_save_set = 0;
     }
         private void dbk(object sender, KeyEventArgs e)
@@ -262,8 +262,8 @@ namespace WindowsFormsApplication1
             {
                 chatp_focus.Focus();
                 // Focus moves to chatp_focus first, so the slider does not take the arrow key
-                // itself. The value update then runs on a background thread that also clears
-                // redo_save_set.
+                // itself. A background thread then has the value update run on the window's
+                // thread, and clears redo_save_set.
                 Thread t = new Thread(to_PTB_Scroll); t.IsBackground = true; t.Start(sender);
 
             }
@@ -277,12 +277,12 @@ namespace WindowsFormsApplication1
                 {
                     
                     // Left and Right step by 2 to keep the even-value grid that PTB_Scroll
-                    // enforces. The slider keeps the result within Minimum..Maximum.
-                    t.Value = t.Value - 2;
+                    // enforces, and stop at Minimum and Maximum.
+                    t.Value = Math.Max(t.Minimum, t.Value - 2);
                 }
                 else if (e.KeyCode == Keys.Right)
                 {
-                        t.Value = t.Value + 2;
+                        t.Value = Math.Min(t.Maximum, t.Value + 2);
                 }
                 Thread t1 = new Thread(to_PTB_Scroll); t1.IsBackground = true; t1.Start(sender);
 
@@ -728,11 +728,11 @@ namespace WindowsFormsApplication1
                     // value.
                     if (e.Delta == 120)
                     {
-                        t2.Value = t2.Value + 2;
+                        t2.Value = Math.Min(t2.Maximum, t2.Value + 2);
                     }
                     else if (e.Delta == -120)
                     {
-                        t2.Value = t2.Value - 2;
+                        t2.Value = Math.Max(t2.Minimum, t2.Value - 2);
                     }
                     PTB_Scroll(t2, null);
 

@@ -45,8 +45,8 @@ namespace WindowsFormsApplication1
             // The layout must be settled before drawing, since every coordinate below is read from
             // the current positions of mled, pbmenu and ppvol.
             winset();
-            // A new Graphics, buffer context and back buffer are allocated on every paint, sized
-            // to the whole form.
+            // A new Graphics and back buffer (from the shared buffer context) are allocated on
+            // every paint, sized to the whole form, and released once the frame is drawn.
             gthis = this.CreateGraphics();
             ctxthis=BufferedGraphicsManager.Current;
             //分配与根缓冲区同步的新的后缓冲区
@@ -115,6 +115,9 @@ namespace WindowsFormsApplication1
 
             // 将后缓冲区渲染到系统显示
             bgthis.Render(this.gthis);
+            myPath.Dispose(); path.Dispose(); myPath2.Dispose();
+            bgthis.Dispose();
+            gthis.Dispose();
 
         }
         /// <summary>
@@ -182,8 +185,8 @@ namespace WindowsFormsApplication1
         }
         /// <summary>
         /// Encodes a Q value as an integer step. Up to 3 the step is 0.1, giving q*10 rounded, so Q
-        /// 3 becomes 30. Above 3 the step is 0.25, giving q*4+15 rounded, so Q 4 becomes 31 and Q 5
-        /// becomes 35. Both branches meet at 30 or 31 without overlap.
+        /// 3 becomes 30. From 4 the step is 0.25, giving q*4+15 rounded, so Q 4 becomes 31 and Q 5
+        /// becomes 35. No step lies between Q 3 and Q 4: a Q there takes the nearer of 30 and 31.
         /// </summary>
         public static int QToIntVal(double q)
         {
@@ -191,7 +194,7 @@ namespace WindowsFormsApplication1
             // The +0.5 rounds to the nearest step for non-negative q only; a negative q truncates
             // toward zero instead.
             if (q <= 3) v = (int)(q * 10 + 0.5);
-            else v = (int)(q * 4 + 15.5);
+            else v = q < 3.5 ? 30 : Math.Max(31, (int)(q * 4 + 15.5));
             return v;
         }
 

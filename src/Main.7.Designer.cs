@@ -26,6 +26,8 @@ namespace WindowsFormsApplication1
             string str;
             string str2;
             Pen p = new Pen(Color.FromArgb(80, 85, 80), 1f);
+            Font font = new Font("Verdana", 6f, FontStyle.Regular);
+            SolidBrush brush = new SolidBrush(Color.FromArgb(0x87, 0x85, 0x85));
             for (k = 0; k < 7; k++)
             {
                 str = (20 - (k * 20)).ToString();
@@ -42,17 +44,20 @@ namespace WindowsFormsApplication1
                 {
                     str2 = " 0";
                 }
-                this.gbgzb.DrawString(str + "dB", new Font("Verdana", 6f, FontStyle.Regular), new SolidBrush(Color.FromArgb(0x87, 0x85, 0x85)), (float) 2f, (float) ((y1 + (hlab * k)) - 4));
+                this.gbgzb.DrawString(str + "dB", font, brush, (float) 2f, (float) ((y1 + (hlab * k)) - 4));
                 this.gbgzb.DrawLine(p, new PointF((float) x1, (float) (y1 + (hlab * k))), new PointF((float) (x1 + (wlab * 6)), (float) (y1 + (hlab * k))));
-                this.gbgzb.DrawString(str2 + "dB", new Font("Verdana", 6f, FontStyle.Regular), new SolidBrush(Color.FromArgb(0x87, 0x85, 0x85)), (float) ((x1 + (wlab * k)) - 11), (float) ((y1 + (hlab * 6)) + 3));
+                this.gbgzb.DrawString(str2 + "dB", font, brush, (float) ((x1 + (wlab * k)) - 11), (float) ((y1 + (hlab * 6)) + 3));
                 this.gbgzb.DrawLine(p, new PointF((float) (x1 + (wlab * k)), (float) y1), new PointF((float) (x1 + (wlab * k)), (float) (y1 + (hlab * 6))));
             }
+            font.Dispose();
+            brush.Dispose();
             int max = tba.Maximum;
             int twval = tba.Value;
             int twratio = tbratio.Value;
             Point p1 = new Point(x1, y1 + (hlab * 6));
             Point p2 = new Point(x1 + ((((wlab * 6) * twval) / max)), (y1 + (hlab * 6)) - ((((hlab * 6) * twval) / max)));
             Point p3 = new Point(x1 + (wlab * 6), p2.Y - ((p2.Y - y1) / twratio));
+            p.Dispose();
             p = new Pen(Color.FromArgb(0x2c, 0xc7, 0x58), 2f);
             if (p2.X < ((x1 + (wlab * 6)) - 0x21))
             {
@@ -65,8 +70,10 @@ namespace WindowsFormsApplication1
                 this.gbgzb.DrawLine(p, p1, p2);
                 this.gbgzb.DrawLine(p, p2, p3);
             }
+            p.Dispose();
             p = new Pen(Color.FromArgb(0x41, 0x41, 80), 1f);
             this.gbgzb.DrawLine(p, new Point(p2.X, y1 + (hlab * 6)), p2);
+            p.Dispose();
             p = new Pen(Color.FromArgb(0xa4, 0xc7, 0xbc), 2f);
             this.gbgzb.DrawArc(p, p2.X - 5, p2.Y - 5, 10, 10, 0, 360);
             if (twval == 120)
@@ -111,32 +118,40 @@ namespace WindowsFormsApplication1
                     }
                 }
             }
+            p.Dispose();
             p = new Pen(Color.FromArgb(110, 120, 120), 2f);
             this.gbgzb.DrawLines(p, sinwavep);
+            p.Dispose();
             int f = 14;
             int x2 = x1 + 5;
             int y2 = y1 + 1;
+            font = new Font("Verdana", (float) f, FontStyle.Regular);
+            brush = new SolidBrush(Color.FromArgb(0x4d, 0x4d, 0x4d));
             if (who == 1)
             {
-                this.gbgzb.DrawString("MIC AUTO GAIN", new Font("Verdana", (float) f, FontStyle.Regular), new SolidBrush(Color.FromArgb(0x4d, 0x4d, 0x4d)), (float) x2, (float) y2);
+                this.gbgzb.DrawString("MIC AUTO GAIN", font, brush, (float) x2, (float) y2);
             }
             else if (who == 2)
             {
-                this.gbgzb.DrawString("MUSIC COMPRESSOR", new Font("Verdana", (float) f, FontStyle.Regular), new SolidBrush(Color.FromArgb(0x4d, 0x4d, 0x4d)), (float) x2, (float) y2);
+                this.gbgzb.DrawString("MUSIC COMPRESSOR", font, brush, (float) x2, (float) y2);
             }
             else if (who == 3)
             {
-                this.gbgzb.DrawString("SUR COMPRESSOR", new Font("Verdana", (float) f, FontStyle.Regular), new SolidBrush(Color.FromArgb(0x4d, 0x4d, 0x4d)), (float) x2, (float) y2);
+                this.gbgzb.DrawString("SUR COMPRESSOR", font, brush, (float) x2, (float) y2);
             }
             else if (who == 4)
             {
-                this.gbgzb.DrawString("OUT1 COMPRESSOR ", new Font("Verdana", (float) f, FontStyle.Regular), new SolidBrush(Color.FromArgb(0x4d, 0x4d, 0x4d)), (float) x2, (float) y2);
+                this.gbgzb.DrawString("OUT1 COMPRESSOR ", font, brush, (float) x2, (float) y2);
             }
             else if (who == 5)
             {
-                this.gbgzb.DrawString("OUT2 COMPRESSOR", new Font("Verdana", (float) f, FontStyle.Regular), new SolidBrush(Color.FromArgb(0x4d, 0x4d, 0x4d)), (float) x2, (float) y2);
+                this.gbgzb.DrawString("OUT2 COMPRESSOR", font, brush, (float) x2, (float) y2);
             }
             this.bgzb.Render(this.gpanel);
+            font.Dispose();
+            brush.Dispose();
+            this.bgzb.Dispose();
+            this.gpanel.Dispose();
         }
 
         private static int buffersize = 0x800;

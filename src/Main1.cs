@@ -157,11 +157,10 @@ namespace WindowsFormsApplication1
         {
             dspname.Text = pdspname[15 - pmode];
             dspname.Refresh();
-            // pmode is flipped to 16 - pmode only for the "DSP Pnn" label. The name above was
-            // picked with the value from before this line, so keep the two lines in this order.
-            pmode = 16 - pmode;
-            if (pmode < 10) { mdsp.Text = "DSP P0" + Convert.ToString(pmode); }
-            else { mdsp.Text = "DSP P" + Convert.ToString(pmode); }
+            // The "DSP Pnn" label shows 16 - pmode; pmode itself stays as it is.
+            int pn = 16 - pmode;
+            if (pn < 10) { mdsp.Text = "DSP P0" + Convert.ToString(pn); }
+            else { mdsp.Text = "DSP P" + Convert.ToString(pn); }
             mdsp.Refresh();           
             mlock_flash();
             Thread.Sleep(800);

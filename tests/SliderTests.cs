@@ -118,6 +118,10 @@ namespace WindowsFormsApplication1.Tests
                 Assert.Equal((0.4).ToString("0.0"), box.Text);
                 w.Sees(0x142, 4);
                 Assert.Same(box, w.Get<TextBox>("db_tb"));
+                // No step lies between Q 3 (30) and Q 4 (31): 3.5 goes to Q 4, not to 29 (Q 2.9).
+                box.Text = "3.5";
+                w.Call("ib42_Leave", box, EventArgs.Empty);
+                w.Sees(0x142, 31);
             }
         }
 
