@@ -158,9 +158,7 @@ namespace WindowsFormsApplication1
             dspname.Text = pdspname[15 - pmode];
             dspname.Refresh();
             // The "DSP Pnn" label shows 16 - pmode; pmode itself stays as it is.
-            int pn = 16 - pmode;
-            if (pn < 10) { mdsp.Text = "DSP P0" + Convert.ToString(pn); }
-            else { mdsp.Text = "DSP P" + Convert.ToString(pn); }
+            mdsp.Text = "DSP P" + (16 - pmode).ToString("00");
             mdsp.Refresh();           
             mlock_flash();
             Thread.Sleep(800);
