@@ -1,7 +1,7 @@
 // Stand-in for the third-party slider library (CSharpWin.TrackBarEx and its colour table), which
 // no package registry serves. It is a plain Windows Forms TrackBar that keeps the members the
-// designer parts and Main.40.cs set: ColorTable, Textmove, Tickdis and Valudis. A Value the window
-// sets is kept within Minimum..Maximum, as the window's steps by 2 expect.
+// designer parts and Main.Sliders.cs set: ColorTable, Textmove, Tickdis and Valudis. A Value the
+// window sets is kept within Minimum..Maximum, as the window's steps by 2 expect.
 using System;
 using System.Windows.Forms;
 

@@ -3,7 +3,7 @@
 // state (512 parameter bytes, 15 mode slots, the 255-byte name bank, where the password sits in
 // name slot 15) and answers every frame from that state, over TCP on 127.0.0.1 (the program's WiFi
 // path; socat puts a pseudo-terminal in front of it for the USB serial path, see start.sh).
-// Its starting parameters are the program's own defaults: the `opendata` table of src/Main.13.cs,
+// Its starting parameters are the program's own defaults: the `opendata` table of src/Main.State.cs,
 // handed in as text ("key=value" hex lines), never copied into this file.
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,7 @@ dotnet build "$root/WindowsFormsApplication1.csproj" -nologo -v q
 dotnet build "$root/stubs/ProcessorStandIn/ProcessorStandIn.csproj" -nologo -v q
 gcc -shared -fPIC -o "$run/ioctl_shim.so" "$root/stubs/ProcessorStandIn/ioctl_shim.c" -ldl
 # The stand-in starts from the program's own defaults: the opendata table of its source.
-sed -n 's/^ *private string opendata = "\(.*\)";$/\1/p' "$root/src/Main.13.cs" > "$run/opendata.txt"
+sed -n 's/^ *private string opendata = "\(.*\)";$/\1/p' "$root/src/Main.State.cs" > "$run/opendata.txt"
 if [ ! -f "$run/setting.ini" ]; then
     printf '[COM]\r\nPORT=/dev/ttyUSB9\r\nRATE=9600\r\nCHECK=None\r\ndata=8\r\nLAN=1\r\nwifi=0\r\nip=127.0.0.1\r\nport=%s\r\n' "$port" > "$run/setting.ini"
 fi

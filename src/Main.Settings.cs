@@ -71,7 +71,7 @@ namespace WindowsFormsApplication1
             string h = a.ToString("X2");
             pdata[a] = v;
             if (setsw(a, v)) return;
-            // The STEP slider tb26x sends to 26 (src/Main.40.cs tb_Scroll).
+            // The STEP slider tb26x sends to 26 (src/Main.Sliders.cs tb_Scroll).
             CSharpWin.TrackBarEx t = (a == 0x26) ? tb26x : ctl("tb" + h) as CSharpWin.TrackBarEx;
             TextBox b = ctl("ib" + h) as TextBox;
             if (t != null)
@@ -93,7 +93,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                // The input gain's GainBox sends to 56 (src/Main.9.cs).
+                // The input gain's GainBox sends to 56 (src/Main.CutSliders.cs).
                 ComboBox c = (a == 0x56) ? GainBox : ctl("comboBox" + h) as ComboBox;
                 if (c != null && v < c.Items.Count && c.SelectedIndex != v) c.SelectedIndex = v;
             }

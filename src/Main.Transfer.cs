@@ -141,5 +141,13 @@ namespace WindowsFormsApplication1
                 }
             }
         }
+
+        /// <summary>
+        /// Has an empty body, so calling it reads nothing and changes nothing.
+        /// </summary>
+        private void read()
+        {
+
+        }
     }
 }

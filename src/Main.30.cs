@@ -1,6 +1,0 @@
-namespace WindowsFormsApplication1
-{
-    public partial class Main : System.Windows.Forms.Form
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System.IO.Ports;
-
-namespace WindowsFormsApplication1
-{
-    public partial class Main : System.Windows.Forms.Form
-    {
-
-    }
-}
