@@ -177,37 +177,37 @@ namespace WindowsFormsApplication1
 
         private void button1_Click(object sender, MouseEventArgs e)
         {
-            inoutflip(newbutton2, micin_clik, micout_clik);
+            inoutflip(newbutton2, micin_Click, micout_Click);
         }
 
         private void button7_Click(object sender, MouseEventArgs e)
         {
-            inoutflip(musout, musin_clik, musout_clik);
+            inoutflip(musout, musin_Click, musout_Click);
         }
 
         private void button3_Click(object sender, MouseEventArgs e)
         {
-            inoutflip(surout, surin_clik, surout_clik);
+            inoutflip(surout, surin_Click, surout_Click);
         }
 
         private void button4_Click(object sender, MouseEventArgs e)
         {
-            inoutflip(effout, effin_clik, effout_clik);
+            inoutflip(effout, effin_Click, effout_Click);
         }
 
         private void button5_Click(object sender, MouseEventArgs e)
         {
-            inoutflip(swout, swin_clik, swout_clik);
+            inoutflip(swout, swin_Click, swout_Click);
         }
 
         private void button6_Click(object sender, MouseEventArgs e)
         {
-            inoutflip(cenout, cenin_clik, cenout_clik);
+            inoutflip(cenout, cenin_Click, cenout_Click);
         }
 
         private void button30_Click(object sender, MouseEventArgs e)
         {
-            inoutflip(mainout, mainin_clik, mainout_clik);
+            inoutflip(mainout, mainin_Click, mainout_Click);
         }
 
         // A click on the volume strip's background takes the focus off its sliders.

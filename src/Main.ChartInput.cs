@@ -109,7 +109,7 @@ namespace WindowsFormsApplication1
         /// A left press on a slider away from its thumb puts the thumb at the press, so the value
         /// jumps there rather than stepping by LargeChange.
         /// </summary>
-        private void mousedown_outsize_rect(CSharpWin.TrackBarEx t, Point p)
+        private void mousedown_outside_rect(CSharpWin.TrackBarEx t, Point p)
         {
             // The track runs between about 13 pixels from either end of the control.
             int pad = 13, w = t.Width - 2 * pad, range = t.Maximum - t.Minimum;

@@ -500,7 +500,7 @@ namespace WindowsFormsApplication1
             this.newbutton2.ForeColor = System.Drawing.SystemColors.GrayText;
             this.newbutton2.Name = "newbutton2";
             this.newbutton2.UseVisualStyleBackColor = true;
-            this.newbutton2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.micout_clik);
+            this.newbutton2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.micout_Click);
             // 
             // newbutton3
             // 
@@ -510,7 +510,7 @@ namespace WindowsFormsApplication1
             this.newbutton3.ForeColor = System.Drawing.SystemColors.GrayText;
             this.newbutton3.Name = "newbutton3";
             this.newbutton3.UseVisualStyleBackColor = true;
-            this.newbutton3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.micin_clik);
+            this.newbutton3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.micin_Click);
             // 
             // bmic3on
             // 
@@ -742,7 +742,7 @@ namespace WindowsFormsApplication1
             this.mainout.ForeColor = System.Drawing.SystemColors.GrayText;
             this.mainout.Name = "mainout";
             this.mainout.UseVisualStyleBackColor = true;
-            this.mainout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainout_clik);
+            this.mainout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainout_Click);
             // 
             // mainin
             // 
@@ -752,7 +752,7 @@ namespace WindowsFormsApplication1
             this.mainin.ForeColor = System.Drawing.SystemColors.GrayText;
             this.mainin.Name = "mainin";
             this.mainin.UseVisualStyleBackColor = true;
-            this.mainin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainin_clik);
+            this.mainin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainin_Click);
             // 
             // button30
             // 
@@ -775,7 +775,7 @@ namespace WindowsFormsApplication1
             this.swout.ForeColor = System.Drawing.SystemColors.GrayText;
             this.swout.Name = "swout";
             this.swout.UseVisualStyleBackColor = true;
-            this.swout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.swout_clik);
+            this.swout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.swout_Click);
             // 
             // swin
             // 
@@ -785,7 +785,7 @@ namespace WindowsFormsApplication1
             this.swin.ForeColor = System.Drawing.SystemColors.GrayText;
             this.swin.Name = "swin";
             this.swin.UseVisualStyleBackColor = true;
-            this.swin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.swin_clik);
+            this.swin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.swin_Click);
             // 
             // button5
             // 
@@ -967,7 +967,7 @@ namespace WindowsFormsApplication1
             this.musout.ForeColor = System.Drawing.SystemColors.GrayText;
             this.musout.Name = "musout";
             this.musout.UseVisualStyleBackColor = true;
-            this.musout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.musout_clik);
+            this.musout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.musout_Click);
             // 
             // musin
             // 
@@ -977,7 +977,7 @@ namespace WindowsFormsApplication1
             this.musin.ForeColor = System.Drawing.SystemColors.GrayText;
             this.musin.Name = "musin";
             this.musin.UseVisualStyleBackColor = true;
-            this.musin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.musin_clik);
+            this.musin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.musin_Click);
             // 
             // button7
             // 
@@ -1007,7 +1007,7 @@ namespace WindowsFormsApplication1
             this.effout.ForeColor = System.Drawing.SystemColors.GrayText;
             this.effout.Name = "effout";
             this.effout.UseVisualStyleBackColor = true;
-            this.effout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.effout_clik);
+            this.effout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.effout_Click);
             // 
             // effin
             // 
@@ -1017,7 +1017,7 @@ namespace WindowsFormsApplication1
             this.effin.ForeColor = System.Drawing.SystemColors.GrayText;
             this.effin.Name = "effin";
             this.effin.UseVisualStyleBackColor = true;
-            this.effin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.effin_clik);
+            this.effin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.effin_Click);
             // 
             // button4
             // 
@@ -1066,7 +1066,7 @@ namespace WindowsFormsApplication1
             this.surout.ForeColor = System.Drawing.SystemColors.GrayText;
             this.surout.Name = "surout";
             this.surout.UseVisualStyleBackColor = true;
-            this.surout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.surout_clik);
+            this.surout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.surout_Click);
             // 
             // surin
             // 
@@ -1076,7 +1076,7 @@ namespace WindowsFormsApplication1
             this.surin.ForeColor = System.Drawing.SystemColors.GrayText;
             this.surin.Name = "surin";
             this.surin.UseVisualStyleBackColor = true;
-            this.surin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.surin_clik);
+            this.surin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.surin_Click);
             // 
             // button3
             // 
@@ -1098,7 +1098,7 @@ namespace WindowsFormsApplication1
             this.cenout.ForeColor = System.Drawing.SystemColors.GrayText;
             this.cenout.Name = "cenout";
             this.cenout.UseVisualStyleBackColor = true;
-            this.cenout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cenout_clik);
+            this.cenout.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cenout_Click);
             // 
             // cenin
             // 
@@ -1108,7 +1108,7 @@ namespace WindowsFormsApplication1
             this.cenin.ForeColor = System.Drawing.SystemColors.GrayText;
             this.cenin.Name = "cenin";
             this.cenin.UseVisualStyleBackColor = true;
-            this.cenin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cenin_clik);
+            this.cenin.MouseDown += new System.Windows.Forms.MouseEventHandler(this.cenin_Click);
             // 
             // button6
             // 
@@ -1370,7 +1370,7 @@ namespace WindowsFormsApplication1
             this.Name = "Main";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Main_Load);
             this.SizeChanged += new System.EventHandler(this.Main_SizeChanged);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.Main_Paint);
             this.panel21.ResumeLayout(false);

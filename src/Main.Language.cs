@@ -219,12 +219,12 @@ namespace WindowsFormsApplication1
             if (button37.Text == "English")
             {
                 button37.Text = "Chinese";
-                labguigest(1);
+                setlanguage(1);
             }
             else
             {
                 button37.Text = "English";
-                labguigest(0);
+                setlanguage(0);
             }
             string str;
             string[] str2;
@@ -236,7 +236,7 @@ namespace WindowsFormsApplication1
 
                 str = File.ReadAllText("setting.ini");
                 str2 = str.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-                str2[5] = "LAN=" + languige.ToString();
+                str2[5] = "LAN=" + language.ToString();
                 str = "";
                 for (int i = 0; i < 9; i++)
                 {
@@ -259,7 +259,7 @@ namespace WindowsFormsApplication1
                 str += "RATE=9600\r\n";
                 str += "CHECK=None\r\n";
                 str += "data=8\r\n";
-                str += "LAN=" + languige.ToString() + "\r\n";
+                str += "LAN=" + language.ToString() + "\r\n";
                 str += "wifi=0\r\n";
                 str += "ip=10.10.100.254\r\n";
                 str += "port=8899\r\n";
@@ -274,11 +274,11 @@ namespace WindowsFormsApplication1
         /// message strings used elsewhere in the form, then relabels the controls and adjusts
         /// fonts.
         /// </summary>
-        private void labguigest(int l)
+        private void setlanguage(int l)
         {
-            languige = l;
+            language = l;
             // 中文语言
-            if (languige == 0)
+            if (language == 0)
             {
                 ceworddyms = "正在获取机器数据";
                 cewordnjsb = "请先连接设备";
@@ -367,12 +367,12 @@ namespace WindowsFormsApplication1
                 ver212 = "Pls use another version";
                 ver312 = "Pls use v3.12";
             }
-            // The second assignment repeats the first, so languige equals l from here on.
-            languige = l;
+            // The second assignment repeats the first, so language equals l from here on.
+            language = l;
             // The field delay labels end in cewordmeter.
             for (int a = 0x32; a <= 0x38; a++) fieldshow((CSharpWin.TrackBarEx)ctl("tb" + a.ToString("X2")));
             // 切换语言
-            if (languige == 0)
+            if (language == 0)
             {
                 inftext.Text = "信息";
                 label1.Text = "音乐";

@@ -518,9 +518,9 @@ namespace WindowsFormsApplication1
 
         private void bhelp_Click(object sender, EventArgs e)
         {
-            // A languige value of 0 opens the Chinese help file and any other value opens the
+            // A language value of 0 opens the Chinese help file and any other value opens the
             // English one. Both paths are relative to the working directory.
-            if (languige == 0)
+            if (language == 0)
             {
                 FileInfo aFile = new FileInfo("DSP HELP.rtf");
                 if (aFile.Exists){System.Diagnostics.Process.Start("DSP HELP.rtf");

@@ -71,72 +71,72 @@ namespace WindowsFormsApplication1
             send(cmd, outsel.ToString("X2"));
         }
 
-        private void micin_clik(object sender, MouseEventArgs e)
+        private void micin_Click(object sender, MouseEventArgs e)
         {
             inout(newbutton3, newbutton2, "E8", 0);
         }
 
-        private void micout_clik(object sender, MouseEventArgs e)
+        private void micout_Click(object sender, MouseEventArgs e)
         {
             inout(newbutton3, newbutton2, "E8", 1);
         }
 
-        private void musin_clik(object sender, MouseEventArgs e)
+        private void musin_Click(object sender, MouseEventArgs e)
         {
             inout(musin, musout, "E9", 0);
         }
 
-        private void musout_clik(object sender, MouseEventArgs e)
+        private void musout_Click(object sender, MouseEventArgs e)
         {
             inout(musin, musout, "E9", 1);
         }
 
-        private void effin_clik(object sender, MouseEventArgs e)
+        private void effin_Click(object sender, MouseEventArgs e)
         {
             inout(effin, effout, "EA", 0);
         }
 
-        private void effout_clik(object sender, MouseEventArgs e)
+        private void effout_Click(object sender, MouseEventArgs e)
         {
             inout(effin, effout, "EA", 1);
         }
 
-        private void surin_clik(object sender, MouseEventArgs e)
+        private void surin_Click(object sender, MouseEventArgs e)
         {
             inout(surin, surout, "EB", 0);
         }
 
-        private void surout_clik(object sender, MouseEventArgs e)
+        private void surout_Click(object sender, MouseEventArgs e)
         {
             inout(surin, surout, "EB", 1);
         }
 
-        private void cenin_clik(object sender, MouseEventArgs e)
+        private void cenin_Click(object sender, MouseEventArgs e)
         {
             inout(cenin, cenout, "EC", 0);
         }
 
-        private void cenout_clik(object sender, MouseEventArgs e)
+        private void cenout_Click(object sender, MouseEventArgs e)
         {
             inout(cenin, cenout, "EC", 1);
         }
 
-        private void swin_clik(object sender, MouseEventArgs e)
+        private void swin_Click(object sender, MouseEventArgs e)
         {
             inout(swin, swout, "ED", 0);
         }
 
-        private void swout_clik(object sender, MouseEventArgs e)
+        private void swout_Click(object sender, MouseEventArgs e)
         {
             inout(swin, swout, "ED", 1);
         }
 
-        private void mainin_clik(object sender, MouseEventArgs e)
+        private void mainin_Click(object sender, MouseEventArgs e)
         {
             inout(mainin, mainout, "EE", 0);
         }
 
-        private void mainout_clik(object sender, MouseEventArgs e)
+        private void mainout_Click(object sender, MouseEventArgs e)
         {
             inout(mainin, mainout, "EE", 1);
         }

@@ -298,7 +298,7 @@ namespace WindowsFormsApplication1
             if (t.Focused && e.Button == MouseButtons.Left)
             {
                 {
-                   mousedown_outsize_rect(t, e.Location);
+                   mousedown_outside_rect(t, e.Location);
                     PTB_Scroll(sender, null);
                 }
                 
@@ -917,7 +917,7 @@ namespace WindowsFormsApplication1
             savemodeSelect.tp09.Text = pdspname[8];
             savemodeSelect.tp10.Text = pdspname[9];
 
-            if (languige == 0)
+            if (language == 0)
             {
                 savemodeSelect.button1.Text = "确定";
                 savemodeSelect.button1.Font = new System.Drawing.Font("宋体", 9);
@@ -1058,7 +1058,7 @@ namespace WindowsFormsApplication1
             CSharpWin.TrackBarEx t = (CSharpWin.TrackBarEx)sender;
             if (t.Focused && e.Button == MouseButtons.Left)
             {
-                mousedown_outsize_rect(t, e.Location);
+                mousedown_outside_rect(t, e.Location);
                 tb7c_Scroll(sender, null);
             }
         }

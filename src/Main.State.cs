@@ -177,7 +177,7 @@ namespace WindowsFormsApplication1
         /// Public language selector, starting at 0. The cewords strings below hold the texts used
         /// while it is 0.
         /// </summary>
-        public int languige = 0;
+        public int language = 0;
         /// <summary>
         /// User-facing message texts. Several pairs hold identical text under different names, so
         /// changing one text does not change its twin.

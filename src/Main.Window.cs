@@ -12,7 +12,7 @@ namespace WindowsFormsApplication1
 {
     public partial class Main : System.Windows.Forms.Form
     {
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             // setting.ini holds the layout button37_Click writes: [COM], PORT, RATE, CHECK, data,
             // LAN, wifi, ip, port. A missing file is written with the defaults.
@@ -32,7 +32,7 @@ namespace WindowsFormsApplication1
                 {
                     if (kv[0] == "PORT") serialPort1.PortName = v;
                     else if (kv[0] == "RATE") serialPort1.BaudRate = Convert.ToInt32(v);
-                    else if (kv[0] == "LAN") languige = Convert.ToInt32(v);
+                    else if (kv[0] == "LAN") language = Convert.ToInt32(v);
                     else if (kv[0] == "wifi") setwifi = Convert.ToInt32(v);
                     else if (kv[0] == "ip") { ip = IPAddress.Parse(v); host = v; }
                     else if (kv[0] == "port") port = Convert.ToInt32(v);
@@ -42,8 +42,8 @@ namespace WindowsFormsApplication1
             boxip.Text = host;
             boxport.Text = port.ToString();
             usbdriver.Text = (setwifi == 1) ? "WIFI" : "USB";
-            button37.Text = (languige == 0) ? "English" : "Chinese";
-            labguigest(languige);
+            button37.Text = (language == 0) ? "English" : "Chinese";
+            setlanguage(language);
             bmain_Click(null, null);
         }
 

@@ -47,7 +47,7 @@ namespace WindowsFormsApplication1.Tests
                     Assert.EndsWith("M", w.Get<Label>("lb32").Text);
                     Assert.Equal("127.0.0.1", w.Get<string>("host"));
                     w.Call("button37_Click", null, null);
-                    Assert.Equal(0, w.Get<int>("languige"));
+                    Assert.Equal(0, w.Get<int>("language"));
                 }
                 Assert.Contains("LAN=0\r\n", File.ReadAllText("setting.ini"));
             }

@@ -81,11 +81,11 @@ namespace WindowsFormsApplication1.Tests
             using (var w = new Window())
             {
                 w.Link();
-                w.Call("musout_clik", null, null);
+                w.Call("musout_Click", null, null);
                 Assert.Equal(Color.DarkRed, w.Get<Button>("musout").ForeColor);
                 Assert.Equal(SystemColors.GrayText, w.Get<Button>("musin").ForeColor);
                 w.Sees(0xE9, 0x01);
-                w.Call("musin_clik", null, null);
+                w.Call("musin_Click", null, null);
                 Assert.Equal(Color.DarkRed, w.Get<Button>("musin").ForeColor);
                 Assert.Equal(SystemColors.GrayText, w.Get<Button>("musout").ForeColor);
                 w.Sees(0xE9, 0x00);
