@@ -114,19 +114,18 @@ namespace WindowsFormsApplication1
         }
         else if (rrcmd == "40" || rrcmd == "44" || rrcmd == "48" || rrcmd == "4C" || rrcmd == "50")
         {
-                foreach (Object r in t.Parent.Controls)
+                foreach (Control ctrlTemp in t.Parent.Controls)
             { 
-                Control ctrlTemp = (Control)r;
                 if (lbname == ctrlTemp.Name)
                 {
                     if (t.Value < 120)
                     {
-                        // The gain slider reads 100 as 0 dB. A3 is 10^(Value/20)/200000, so Value
+                        // The gain slider reads 100 as 0 dB. vpp is 10^(Value/20)/200000, so Value
                         // 100 gives 100000/200000 = 0.50 Vpp. Values of 120 and above are shown as
                         // OFF.
-                        double A2 = t.Value - 100;
-                        double A3 = Math.Pow(10, (t.Value / 20.0)) / 200000;
-                        ctrlTemp.Text = A2.ToString("0") + "dB"+"/"+A3.ToString("0.00")+"Vpp";
+                        double db = t.Value - 100;
+                        double vpp = Math.Pow(10, (t.Value / 20.0)) / 200000;
+                        ctrlTemp.Text = db.ToString("0") + "dB"+"/"+vpp.ToString("0.00")+"Vpp";
                         ctrlTemp.Refresh();
                     }
                     else
@@ -143,9 +142,8 @@ namespace WindowsFormsApplication1
             }
         else if (rrcmd == "41" || rrcmd == "45" || rrcmd == "49" || rrcmd == "4D" || rrcmd == "51")
         {
-                foreach (Object r in t.Parent.Controls)
+                foreach (Control ctrlTemp in t.Parent.Controls)
             {
-                Control ctrlTemp = (Control)r;        
                 if (lbname == ctrlTemp.Name)
                 {
                     // Each step is 3.333 ms, so Value 3 shows 10.0 ms.
@@ -158,9 +156,8 @@ namespace WindowsFormsApplication1
         }
         else if (rrcmd == "42" || rrcmd == "46" || rrcmd == "4A" || rrcmd == "4E" || rrcmd == "52")
         {
-                foreach (Object r in t.Parent.Controls)
+                foreach (Control ctrlTemp in t.Parent.Controls)
             {
-                Control ctrlTemp = (Control)r;
                 if (lbname == ctrlTemp.Name)
                 {
                     ctrlTemp.Text = (t.Value * 50).ToString("0.0") + "ms";
@@ -172,15 +169,14 @@ namespace WindowsFormsApplication1
         }
         else if (rrcmd == "43" || rrcmd == "47" || rrcmd == "4B" || rrcmd == "4F" || rrcmd == "53")
         {
-                foreach (Object r in t.Parent.Controls)
+                foreach (Control ctrlTemp in t.Parent.Controls)
              {
-                Control ctrlTemp = (Control)r;
                 if (lbname == ctrlTemp.Name)
                 {
-                    double bb = t.Value ;
+                    double ratio = t.Value ;
                         // Values below 1 are shown as 1.00.
-                        if (bb < 1) bb = 1;
-                    ctrlTemp.Text = bb.ToString("0.00") ;
+                        if (ratio < 1) ratio = 1;
+                    ctrlTemp.Text = ratio.ToString("0.00") ;
                     ctrlTemp.Refresh();
                 }
 
@@ -189,21 +185,20 @@ namespace WindowsFormsApplication1
         }
         else
         {
-                foreach (Object r in t.Parent.Controls)
+                foreach (Control ctrlTemp in t.Parent.Controls)
                 {
-                    Control ctrlTemp = (Control)r;
                     if (lbname == ctrlTemp.Name)
                 {
-                        string klast = "";
+                        string unit = "";
                         // The last two characters of the label are taken as its unit and passed
                         // on, but "dB" is cleared. Labels of two characters or fewer get no unit.
-                        if (((System.Windows.Forms.Label)ctrlTemp).Text.Length>2)
+                        if (ctrlTemp.Text.Length>2)
                         {
-                            klast = ((System.Windows.Forms.Label)ctrlTemp).Text.Substring(((System.Windows.Forms.Label)ctrlTemp).Text.Length - 2);
+                            unit = ctrlTemp.Text.Substring(ctrlTemp.Text.Length - 2);
                         }
-                        if (klast == "dB")
-                            klast = "";
-                        valueChange((System.Windows.Forms.Label)ctrlTemp, rrcmd, t, klast);
+                        if (unit == "dB")
+                            unit = "";
+                        valueChange((System.Windows.Forms.Label)ctrlTemp, rrcmd, t, unit);
                         ctrlTemp.Refresh();
                         break;
 
@@ -224,14 +219,14 @@ namespace WindowsFormsApplication1
                 SetValueControlProperty(this, "ib" + cmdbak, "ForeColor", Color.Black);
                 // cmdbak is parsed as hex. It must hold a valid hex command before the first
                 // change of command, or Convert.ToInt32 throws.
-                string tb2 = (Convert.ToInt32(cmdbak, 16) - 1).ToString("X2");
-                SetValueControlProperty(this, "ib" + tb2, "ForeColor", Color.Black);
-                string tb3 = (Convert.ToInt32(cmdbak, 16) + 1).ToString("X2");
-                SetValueControlProperty(this, "ib" + tb3, "ForeColor", Color.Black);
+                string lowcmd = (Convert.ToInt32(cmdbak, 16) - 1).ToString("X2");
+                SetValueControlProperty(this, "ib" + lowcmd, "ForeColor", Color.Black);
+                string highcmd = (Convert.ToInt32(cmdbak, 16) + 1).ToString("X2");
+                SetValueControlProperty(this, "ib" + highcmd, "ForeColor", Color.Black);
 
                 SetValueControlProperty(this, "ib" + cmdbak, "BackColor", Color.FromArgb(217, 227, 242));
-                SetValueControlProperty(this, "ib" + tb2, "BackColor", Color.FromArgb(217, 227, 242));
-                SetValueControlProperty(this, "ib" + tb3, "BackColor", Color.FromArgb(217, 227, 242));
+                SetValueControlProperty(this, "ib" + lowcmd, "BackColor", Color.FromArgb(217, 227, 242));
+                SetValueControlProperty(this, "ib" + highcmd, "BackColor", Color.FromArgb(217, 227, 242));
                 SetValueControlProperty(this, "tb" + cmdbak, "Textmove", 178);
 
                 if (tbsetfalse == 0)
@@ -307,11 +302,11 @@ namespace WindowsFormsApplication1
             {
                 t.Focus();
                 string ff = t.Name;
-                string email = ff.Replace("tb", "ib");
-                string fg = (string)GetValueControlProperty(this, email, "Text");
+                string boxname = ff.Replace("tb", "ib");
+                string boxtext = (string)GetValueControlProperty(this, boxname, "Text");
                 // A right click loads the slider from its text box as a tenth-unit value, so "1.5"
                 // becomes 15. Text that is not a number throws here.
-                t.Value =(int)(10*Convert.ToDouble(fg));
+                t.Value =(int)(10*Convert.ToDouble(boxtext));
                 PTB_Scroll(sender, null);
                 
             }
@@ -448,13 +443,13 @@ namespace WindowsFormsApplication1
             // The neighbours cmd - 1 and cmd + 1 are highlighted together with cmd because the
             // three text boxes belong to one band. "X2" gives at least two digits, so a
             // three-digit cmd stays three digits.
-            string tb2 = (Convert.ToInt32(rrcmd, 16) - 1).ToString("X2");
-            SetValueControlProperty(this, "ib" + tb2, "ForeColor", Color.DarkRed);
-            string tb3 = (Convert.ToInt32(rrcmd, 16) + 1).ToString("X2");
-            SetValueControlProperty(this, "ib" + tb3, "ForeColor", Color.DarkRed);
+            string lowcmd = (Convert.ToInt32(rrcmd, 16) - 1).ToString("X2");
+            SetValueControlProperty(this, "ib" + lowcmd, "ForeColor", Color.DarkRed);
+            string highcmd = (Convert.ToInt32(rrcmd, 16) + 1).ToString("X2");
+            SetValueControlProperty(this, "ib" + highcmd, "ForeColor", Color.DarkRed);
             SetValueControlProperty(this, "ib" + rrcmd, "BackColor", Color.Linen);
-            SetValueControlProperty(this, "ib" + tb2, "BackColor", Color.Linen);
-            SetValueControlProperty(this, "ib" + tb3, "BackColor", Color.Linen);
+            SetValueControlProperty(this, "ib" + lowcmd, "BackColor", Color.Linen);
+            SetValueControlProperty(this, "ib" + highcmd, "BackColor", Color.Linen);
             SetValueControlProperty(this, "tb" + rrcmd, "Textmove", 0xb3);
 
             // Only when the active control changes is the previous trio reset to the default
@@ -464,14 +459,14 @@ namespace WindowsFormsApplication1
             {
 
                 SetValueControlProperty(this, "ib" + cmdbak, "ForeColor", Color.Black);
-                tb2 = (Convert.ToInt32(cmdbak, 16) - 1).ToString("X2");
-                SetValueControlProperty(this, "ib" + tb2, "ForeColor", Color.Black);
-                tb3 = (Convert.ToInt32(cmdbak, 16) + 1).ToString("X2");
-                SetValueControlProperty(this, "ib" + tb3, "ForeColor", Color.Black);
+                lowcmd = (Convert.ToInt32(cmdbak, 16) - 1).ToString("X2");
+                SetValueControlProperty(this, "ib" + lowcmd, "ForeColor", Color.Black);
+                highcmd = (Convert.ToInt32(cmdbak, 16) + 1).ToString("X2");
+                SetValueControlProperty(this, "ib" + highcmd, "ForeColor", Color.Black);
 
                 SetValueControlProperty(this, "ib" + cmdbak, "BackColor", Color.FromArgb(217, 227, 242));
-                SetValueControlProperty(this, "ib" + tb2, "BackColor", Color.FromArgb(217, 227, 242));
-                SetValueControlProperty(this, "ib" + tb3, "BackColor", Color.FromArgb(217, 227, 242));
+                SetValueControlProperty(this, "ib" + lowcmd, "BackColor", Color.FromArgb(217, 227, 242));
+                SetValueControlProperty(this, "ib" + highcmd, "BackColor", Color.FromArgb(217, 227, 242));
                 SetValueControlProperty(this, "tb" + cmdbak, "Textmove", 178);
 
                 if (tbsetfalse == 0)
@@ -527,14 +522,14 @@ namespace WindowsFormsApplication1
             FieldInfo fi = t.GetField(ControlName, BindingFlags.Instance | BindingFlags.NonPublic);
             if (fi != null)    //if finds control
             {
-                PropertyDescriptorCollection attributes = TypeDescriptor.GetProperties(fi.FieldType);
-                PropertyDescriptor fil2 = attributes.Find(PropertyName, false);
-                if (fil2 != null)
+                PropertyDescriptorCollection props = TypeDescriptor.GetProperties(fi.FieldType);
+                PropertyDescriptor prop = props.Find(PropertyName, false);
+                if (prop != null)
                 {
                     object control = fi.GetValue(ClassInstance);
                     try
                     {
-                        fil2.SetValue(control, Value);
+                        prop.SetValue(control, Value);
                         retValue = control;   //if successed, it will return control
                     }
                     catch { }
@@ -556,14 +551,14 @@ namespace WindowsFormsApplication1
             FieldInfo fi = t.GetField(ControlName, BindingFlags.Instance | BindingFlags.NonPublic);
             if (fi != null)    //if finds control
             {
-                PropertyDescriptorCollection attributes = TypeDescriptor.GetProperties(fi.FieldType);
-                PropertyDescriptor fil2 = attributes.Find(PropertyName, false);
-                if (fil2 != null)
+                PropertyDescriptorCollection props = TypeDescriptor.GetProperties(fi.FieldType);
+                PropertyDescriptor prop = props.Find(PropertyName, false);
+                if (prop != null)
                 {
                     object control = fi.GetValue(ClassInstance);
                     try
                     {
-                        retValue = fil2.GetValue(control);
+                        retValue = prop.GetValue(control);
 
                     }
                     catch { }
@@ -585,14 +580,14 @@ namespace WindowsFormsApplication1
             FieldInfo fi = t.GetField(ControlName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (fi != null)    //if finds control
             {
-                PropertyDescriptorCollection attributes = TypeDescriptor.GetProperties(fi.FieldType);
-                PropertyDescriptor fil2 = attributes.Find(PropertyName, false);
-                if (fil2 != null)
+                PropertyDescriptorCollection props = TypeDescriptor.GetProperties(fi.FieldType);
+                PropertyDescriptor prop = props.Find(PropertyName, false);
+                if (prop != null)
                 {
                     object control = fi.GetValue(ClassInstance);
                     try
                     {
-                        retValue = fil2.GetValue(control);
+                        retValue = prop.GetValue(control);
 
                     }
                     catch { }
@@ -698,7 +693,7 @@ namespace WindowsFormsApplication1
             try
             {
                 
-                db_tb = (TextBox)(sender);
+                db_tb = ptb;
             }
             catch { ; }
         }
@@ -992,25 +987,25 @@ namespace WindowsFormsApplication1
                 // reached after this clamp.
                 if (pmode > 15 || pmode == 0) pmode = 1;
                 dspname.Text = pdspname[15 - pmode];
-                int autp = pmode;
-                if (autp <16)
+                int pnum = pmode;
+                if (pnum <16)
                 {
-                    autp = 16 - autp;
-                    if (autp < 10)
+                    pnum = 16 - pnum;
+                    if (pnum < 10)
                     {
-                        mdsp.Text = "DSP P0" + Convert.ToString(autp);
+                        mdsp.Text = "DSP P0" + Convert.ToString(pnum);
                     }
                     else
                     {
-                        mdsp.Text = "DSP P" + Convert.ToString(autp);
+                        mdsp.Text = "DSP P" + Convert.ToString(pnum);
                     }
                 }
                 else
                 {
-                    if (autp < 20)
+                    if (pnum < 20)
                     {
-                        autp -= 15;
-                        mdsp.Text = "DSP K0" + Convert.ToString(autp);
+                        pnum -= 15;
+                        mdsp.Text = "DSP K0" + Convert.ToString(pnum);
                     }
                 }
 
