@@ -13,13 +13,13 @@ namespace WindowsFormsApplication1
     {
         private void comboBoxA9_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-            ComboBox value = (ComboBox)sender;
-			string tname = value.Name;
+            ComboBox combo = (ComboBox)sender;
+			string tname = combo.Name;
             
             // The command code is the control name without "comboBox", so a combo box must be
             // named comboBox plus its device code.
             string kind = tname.Replace("comboBox", "");
-            int indexcom = (int)value.SelectedIndex;
+            int indexcom = combo.SelectedIndex;
             send(kind, indexcom.ToString("X2"));
             // Each crossover combo box also resends the frequency of its paired track bar,
             // converted by HZToIntVal, and stores the chosen index in its own field.
@@ -91,10 +91,10 @@ namespace WindowsFormsApplication1
             progressBar1.Maximum = 100;
             // About 101 waits of wait(6) give the device time to answer before the single read.
             // The progress bar only shows elapsed time and does not track bytes received.
-            for (int ibyb = 0; (ibyb <= 100); ibyb++)
+            for (int i = 0; (i <= 100); i++)
             {
                 wait(6);
-                progressBar1.Value = ibyb;
+                progressBar1.Value = i;
                 progressBar1.PerformStep();
                 progressBar1.Refresh();
             }
@@ -196,23 +196,23 @@ namespace WindowsFormsApplication1
             // characters in allw2, so the offset is doubled. For example, with pm 2 and dspnamenum
             // 6, the slot starts at 75 and the characters begin at 150.
             int lc = 63+pm * dspnamenum;
-            string ss1 = "            ";
-            // A short or missing allw2 makes Substring throw. The catch then keeps the twelve
+            string raw = new string(' ', dspnamenum);
+            // A short or missing allw2 makes Substring throw. The catch then keeps the dspnamenum
             // blank characters, so the slot decodes as an empty name.
-            try { ss1 = allw2.Substring(lc * 2, 24);
+            try { raw = allw2.Substring(lc * 2, dspnamenum * 2);
             }
             catch { }
-            ss1 = ss1.PadRight(12, ' ');
+            raw = raw.PadRight(dspnamenum, ' ');
             string s2 = "";
             for (int i = 0; i < dspnamenum; i++)
             {
-                string sin = ss1.Substring(i * 2, 2);
-                int aa = Convert.ToInt32(sin, 16);
+                string hex = raw.Substring(i * 2, 2);
+                int code = Convert.ToInt32(hex, 16);
                 // Bytes outside printable 32..125 become a space, and the Replace below removes
                 // those spaces. So unwritten or garbage bytes drop out of the name instead of
                 // showing as odd characters.
-                if ((aa < 32) || (aa > 125)) aa = 32;
-                char b = Convert.ToChar(aa);
+                if ((code < 32) || (code > 125)) code = 32;
+                char b = Convert.ToChar(code);
                 s2 = s2 + Convert.ToString(b);
             }
             // This strips all spaces, not only padding, so a name cannot keep an inner space.
@@ -223,18 +223,18 @@ namespace WindowsFormsApplication1
         {
             serport = true;
             sendwait = 0;
-            // The name is padded to 12 characters so the Substring below cannot run past the end
-            // while dspnamenum is 12 or less.
-            string s1 = pdspname[pm].PadRight(12, ' ');
-            string ss1 = s1.Replace(" ", "");
+            // The name is padded to dspnamenum characters so the Substring below cannot run past
+            // the end.
+            string s1 = pdspname[pm].PadRight(dspnamenum, ' ');
+            string stripped = s1.Replace(" ", "");
             // A blank name writes nothing, so the device keeps whatever bytes that slot already
             // held.
-            if (ss1.Length == 0)
+            if (stripped.Length == 0)
                 return;
             for (int i = 0; i < dspnamenum; i++)
             {
-                string sin = s1.Substring(i, 1);
-                char b = Convert.ToChar(sin);
+                string ch = s1.Substring(i, 1);
+                char b = Convert.ToChar(ch);
                 int  a = Convert.ToInt32(b);
                 if ((a < 32) || (a > 125)) a = 32;
                 // Each character is written as its own FE, address, value, FC frame, using the
@@ -250,7 +250,7 @@ namespace WindowsFormsApplication1
         {
             // Only printable ASCII 33..126 plus Backspace (8) can be typed. A space is blocked
             // because stored names have their spaces removed.
-            if (((e.KeyChar < (char)33) || (e.KeyChar > (char)126))&& ((int)e.KeyChar !=8))
+            if (((e.KeyChar < 33) || (e.KeyChar > 126))&& (e.KeyChar !=8))
             {
                  e.Handled = true;
             }
@@ -333,10 +333,10 @@ namespace WindowsFormsApplication1
             progressBar1.Value = 0;
             progressBar1.Visible = true;
             progressBar1.Maximum = 100;
-            for (int ibyb = 0; (ibyb <= 100); ibyb++)
+            for (int i = 0; (i <= 100); i++)
             {
                 wait(12);
-                progressBar1.Value = ibyb;
+                progressBar1.Value = i;
                 progressBar1.PerformStep();
             }
             bcopyp11.BackColor = Color.FromArgb(191, 205, 219);
@@ -439,8 +439,7 @@ namespace WindowsFormsApplication1
         }
         private void lbhall1_Click(object sender, EventArgs e)
         {
-            Label l = new Label();
-            l = (sender as Label);
+            Label l = sender as Label;
             // Only a label that is not already highlighted loads a preset. Clicking a highlighted
             // label just clears its highlight.
             if (l.BackColor == Color.Transparent)
