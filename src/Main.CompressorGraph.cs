@@ -8,18 +8,18 @@ namespace WindowsFormsApplication1
     using System.Windows.Forms;
     public partial class Main : Form
     {
-        private void drawyx_zb(Panel panel1, TrackBarEx tba, TrackBarEx tbratio, int who)
+        private void drawyx_zb(Panel panel, TrackBarEx tba, TrackBarEx tbratio, int who)
         {
-            this.gpanel = panel1.CreateGraphics();
+            this.gpanel = panel.CreateGraphics();
             this.ctxzb = BufferedGraphicsManager.Current;
-            this.bgzb = this.ctxzb.Allocate(this.gpanel, new Rectangle(new Point(0, 0), panel1.Size));
+            this.bgzb = this.ctxzb.Allocate(this.gpanel, new Rectangle(new Point(0, 0), panel.Size));
             this.gbgzb = this.bgzb.Graphics;
             this.gbgzb.SmoothingMode = SmoothingMode.AntiAlias;
             this.gbgzb.PixelOffsetMode = PixelOffsetMode.HighSpeed;
             int x1 = 34;
             int y1 = 5;
-            int width = panel1.Width - x1 - 8;
-            int height = panel1.Height - y1 - 14;
+            int width = panel.Width - x1 - 8;
+            int height = panel.Height - y1 - 14;
             int wlab = width / 6;
             int hlab = height / 6;
             int k;
@@ -44,10 +44,10 @@ namespace WindowsFormsApplication1
                 {
                     str2 = " 0";
                 }
-                this.gbgzb.DrawString(str + "dB", font, brush, (float) 2f, (float) ((y1 + (hlab * k)) - 4));
-                this.gbgzb.DrawLine(p, new PointF((float) x1, (float) (y1 + (hlab * k))), new PointF((float) (x1 + (wlab * 6)), (float) (y1 + (hlab * k))));
-                this.gbgzb.DrawString(str2 + "dB", font, brush, (float) ((x1 + (wlab * k)) - 11), (float) ((y1 + (hlab * 6)) + 3));
-                this.gbgzb.DrawLine(p, new PointF((float) (x1 + (wlab * k)), (float) y1), new PointF((float) (x1 + (wlab * k)), (float) (y1 + (hlab * 6))));
+                this.gbgzb.DrawString(str + "dB", font, brush, 2f, (y1 + (hlab * k)) - 4);
+                this.gbgzb.DrawLine(p, new PointF(x1, y1 + (hlab * k)), new PointF(x1 + (wlab * 6), y1 + (hlab * k)));
+                this.gbgzb.DrawString(str2 + "dB", font, brush, (x1 + (wlab * k)) - 11, (y1 + (hlab * 6)) + 3);
+                this.gbgzb.DrawLine(p, new PointF(x1 + (wlab * k), y1), new PointF(x1 + (wlab * k), y1 + (hlab * 6)));
             }
             font.Dispose();
             brush.Dispose();
@@ -85,9 +85,9 @@ namespace WindowsFormsApplication1
             {
                 for (k = 0; k < (wlab * 6); k++)
                 {
-                    double midw = ((hlab * 2) * Math.Sin(0.041887902047863905 * k)) + y1 + (hlab * 3);
+                    double wavey = ((hlab * 2) * Math.Sin(0.041887902047863905 * k)) + y1 + (hlab * 3);
                     sinwavep[k].X = k + x1;
-                    sinwavep[k].Y = (int) midw;
+                    sinwavep[k].Y = (int) wavey;
                     int h = y1 + (3 * hlab);
                     if (sinwavep[k].Y < h)
                     {
@@ -103,9 +103,9 @@ namespace WindowsFormsApplication1
             {
                 for (k = 0; k < (wlab * 6); k++)
                 {
-                    double d6 = ((hlab * 2) * Math.Sin(0.041887902047863905 * k)) + y1 + (hlab * 3);
+                    double wavey = ((hlab * 2) * Math.Sin(0.041887902047863905 * k)) + y1 + (hlab * 3);
                     sinwavep[k].X = k + x1;
-                    sinwavep[k].Y = (int) d6;
+                    sinwavep[k].Y = (int) wavey;
                     int l = y1 + (2 * hlab);
                     int h = y1 + (4 * hlab);
                     if (sinwavep[k].Y < l)
@@ -125,27 +125,27 @@ namespace WindowsFormsApplication1
             int f = 14;
             int x2 = x1 + 5;
             int y2 = y1 + 1;
-            font = new Font("Verdana", (float) f, FontStyle.Regular);
+            font = new Font("Verdana", f, FontStyle.Regular);
             brush = new SolidBrush(Color.FromArgb(0x4d, 0x4d, 0x4d));
             if (who == 1)
             {
-                this.gbgzb.DrawString("MIC AUTO GAIN", font, brush, (float) x2, (float) y2);
+                this.gbgzb.DrawString("MIC AUTO GAIN", font, brush, x2, y2);
             }
             else if (who == 2)
             {
-                this.gbgzb.DrawString("MUSIC COMPRESSOR", font, brush, (float) x2, (float) y2);
+                this.gbgzb.DrawString("MUSIC COMPRESSOR", font, brush, x2, y2);
             }
             else if (who == 3)
             {
-                this.gbgzb.DrawString("SUR COMPRESSOR", font, brush, (float) x2, (float) y2);
+                this.gbgzb.DrawString("SUR COMPRESSOR", font, brush, x2, y2);
             }
             else if (who == 4)
             {
-                this.gbgzb.DrawString("OUT1 COMPRESSOR ", font, brush, (float) x2, (float) y2);
+                this.gbgzb.DrawString("OUT1 COMPRESSOR ", font, brush, x2, y2);
             }
             else if (who == 5)
             {
-                this.gbgzb.DrawString("OUT2 COMPRESSOR", font, brush, (float) x2, (float) y2);
+                this.gbgzb.DrawString("OUT2 COMPRESSOR", font, brush, x2, y2);
             }
             this.bgzb.Render(this.gpanel);
             font.Dispose();

@@ -67,8 +67,7 @@ namespace WindowsFormsApplication1
             }
             finally
             {
-                if (p != null)
-                    ((IDisposable)p).Dispose();
+                p.Dispose();
             }
 
             // The rounded frame runs from the centre line of pbmenu down to 10 px above ppvol. It
@@ -76,15 +75,13 @@ namespace WindowsFormsApplication1
             // the right.
             Rectangle rect = new Rectangle();
 
-            // This initial radius of 4 is overwritten with 8 before it is used.
-            int r = 4;        //圆弧角的半径   
+            int r = 8;        //圆弧角的半径   
             int valy = mled.Location.Y + mled.Height / 2;
             GraphicsPath path = new GraphicsPath();      //创建圆角矩形   
             rect.Width = this.Width - 29;
             rect.Height = ppvol.Location.Y - 10 - (pbmenu.Location.Y + pbmenu.Height / 2);
             rect.X = 6;
             rect.Y = pbmenu.Location.Y + pbmenu.Height / 2;
-            r = 8;
             drawjx(rect,r,path);
             p = new Pen(Color.FromArgb(131, 151, 151), 2);
             try
@@ -93,8 +90,7 @@ namespace WindowsFormsApplication1
             }
             finally
             {
-                if (p != null)
-                    ((IDisposable)p).Dispose();
+                p.Dispose();
             }
 
             GraphicsPath myPath2 = new GraphicsPath();
@@ -109,8 +105,7 @@ namespace WindowsFormsApplication1
             }
             finally
             {
-                if (p != null)
-                    ((IDisposable)p).Dispose();
+                p.Dispose();
             }
 
             // 将后缓冲区渲染到系统显示
@@ -128,16 +123,16 @@ namespace WindowsFormsApplication1
         public int HZToIntVal(double HZ)
         {
             int p=(int)HZ;
-            int localint=136;
-            int localint2 = 0;
+            int prevhz=136;
+            int start = 0;
             // Band start rows: below 114 Hz the search starts at row 0, then 50, 100, 150 and 200
             // as the frequency rises. These offsets assume the table rows are sorted by ascending
             // Hz, so the start row sits at or below the first entry that can match.
-            if (p < 114) localint2=0;
-            else if(p<400) localint2=50;
-            else if(p<1420) localint2=100;
-            else if(p<5000) localint2=150;
-            else localint2=200;
+            if (p < 114) start=0;
+            else if(p<400) start=50;
+            else if(p<1420) start=100;
+            else if(p<5000) start=150;
+            else start=200;
             // The table is split once and cached in fredata2s. Lines are split on "\r\n" only, so
             // a table saved with bare "\n" endings would come back as a single row.
             if (fredata2s == null)
@@ -147,39 +142,39 @@ namespace WindowsFormsApplication1
             // The search stops at the first row whose Hz value is at least the requested
             // frequency. If no row qualifies, the loop runs to the end and the truncated input Hz
             // is returned unchanged rather than an index.
-            for(int i=localint2;i<fredata2s.Length;i++)
+            for(int i=start;i<fredata2s.Length;i++)
             {
-                string[] stt2= fredata2s[i].Split(new char[] { '=' });
-                int val = 0;
-                int val2= 0;
-                // A row without "=" or with non-numeric text leaves val and val2 at 0. A zero val
-                // never satisfies val >= p for positive p, so such a row is skipped, but it still
-                // resets localint to 0.
+                string[] parts= fredata2s[i].Split(new char[] { '=' });
+                int hz = 0;
+                int index= 0;
+                // A row without "=" or with non-numeric text leaves hz and index at 0. A zero hz
+                // never satisfies hz >= p for positive p, so such a row is skipped, but it still
+                // resets prevhz to 0.
                 try
                 {
-                    val = Convert.ToInt32(stt2[1].Trim());
-                    val2 = Convert.ToInt32(stt2[0].Trim());
+                    hz = Convert.ToInt32(parts[1].Trim());
+                    index = Convert.ToInt32(parts[0].Trim());
                 }catch{}
-                // localint holds the Hz of the previous row, or 136 before the first row is read.
+                // prevhz holds the Hz of the previous row, or 136 before the first row is read.
                 // That seed is what the first candidate is compared against when the search starts
                 // mid-table.
-                if (val >= p)
+                if (hz >= p)
                 {
                     // Picks the nearer neighbour. If the previous row is closer, the result is
                     // this row's index minus one, which assumes indices are consecutive. For
                     // example, with rows 100 Hz and 125 Hz and an input of 110 Hz, |110-125| = 15
                     // is more than |110-100| = 10, so the lower index is returned. A tie keeps the
                     // upper row.
-                    if(Math.Abs(p-val)>Math.Abs(p-localint))
+                    if(Math.Abs(p-hz)>Math.Abs(p-prevhz))
                     {
-                        p = val2 - 1;
+                        p = index - 1;
                     }else
                     {
-                        p= val2;
+                        p= index;
                     }
                     break;
                 }
-                localint = val;
+                prevhz = hz;
             }
             return p;
         }

@@ -32,7 +32,7 @@ namespace WindowsFormsApplication1
             Control[] cs = new Control[n];
             for (int i = 0; i < n; i++)
             {
-                cs[i] = (Control)ctl(name + (first + i));
+                cs[i] = ctl(name + (first + i));
             }
             return cs;
         }
